@@ -1,0 +1,5 @@
+namespace ProxyGWLib
+{
+    using PRXCMNLib;
+    using System.Runtime.CompilerServices;
+}

@@ -1,0 +1,8 @@
+namespace ProxySDKv10
+{
+    public enum JsonDeliveryMode
+    {
+        jsonDeliveryModeFile,
+        jsonDeliveryModeInline
+    }
+}

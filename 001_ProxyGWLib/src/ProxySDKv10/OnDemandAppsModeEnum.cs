@@ -1,0 +1,9 @@
+namespace ProxySDKv10
+{
+    public enum OnDemandAppsModeEnum
+    {
+        odaModeWebConsole,
+        odaModeOEM,
+        odaModeCustom
+    }
+}
