@@ -1,0 +1,9 @@
+namespace PRXRP9Lib
+{
+	using System.Runtime.InteropServices;
+	/// <summary>
+	/// <para>Represents the method that will handle the onTransportError event.</para>
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void		_ProxyRemotePrintingEvents_v9_onTransportErrorEventHandler		([In]		int			nID,	[In][MarshalAs(UnmanagedType.BStr)]		string			strMessage);
+}

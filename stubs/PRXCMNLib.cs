@@ -1,0 +1,6 @@
+// Stand-in for PRXCMNLib, the components' common type library, which can't be had here: only the
+// types that the parts in the build use, with only the members that they call.
+namespace PRXCMNLib
+{
+	public interface IProxyCustomization { }
+}
