@@ -3,4 +3,8 @@
 namespace PRXCMNLib
 {
 	public interface IProxyCustomization { }
+
+	public interface IProxyStation { }
+
+	public interface IProxyVersion { }
 }
