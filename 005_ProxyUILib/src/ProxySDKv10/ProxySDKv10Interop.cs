@@ -3,6 +3,8 @@ namespace ProxySDKv10
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using ProxyUILib;
+    using PRXCMNLib;
 
     /// <summary>
     /// The handler writes pbCancel back to the native caller on each callback; it is an out

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using _ProxyQueryEvents_onPollProgressEventHandler = ProxySDKv10._ProxyQueryEvents_onPollProgressEventHandler;
 namespace ProxyUILib
 {
 	[TypeLibType(TypeLibTypeFlags.FHidden)]

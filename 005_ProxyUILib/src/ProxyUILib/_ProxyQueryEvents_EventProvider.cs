@@ -4,6 +4,7 @@ namespace ProxyUILib
     using System.Collections;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
+    using _ProxyQueryEvents_onPollProgressEventHandler = ProxySDKv10._ProxyQueryEvents_onPollProgressEventHandler;
 
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     internal sealed partial class _ProxyQueryEvents_EventProvider : _ProxyQueryEvents_Event, IDisposable
