@@ -7,4 +7,12 @@ namespace PRXCMNLib
 	public interface IProxyStation { }
 
 	public interface IProxyVersion { }
+
+	public interface IProxyCertError { }
+
+	public interface IProxyHostSettings { }
+
+	public interface IProxyEncryptionState { }
+
+	public interface IProxyActiveHostConnection { }
 }

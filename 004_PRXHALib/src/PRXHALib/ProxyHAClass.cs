@@ -5,6 +5,7 @@ namespace PRXHALib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using PRXCMNLib;
+	using ProxyDisplayMessages = PRXRP9Lib.ProxyDisplayMessages;
 
 	/// <summary>
 	/// This class has no managed bodies. ComImport plus extern InternalCall members make the
@@ -1105,6 +1106,88 @@ namespace PRXHALib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern IProxyActiveHostConnections IProxyHA9.getActiveHostConnections();
+
+		#endregion
+
+		#region _ProxyHAEvents_Event Interface
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onConnectSucceeded([In] _ProxyHAEvents_onConnectSucceededEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onConnectSucceeded([In] _ProxyHAEvents_onConnectSucceededEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onConnectFailed([In] _ProxyHAEvents_onConnectFailedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onConnectFailed([In] _ProxyHAEvents_onConnectFailedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onDisconnect([In] _ProxyHAEvents_onDisconnectEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onDisconnect([In] _ProxyHAEvents_onDisconnectEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onSettingsChanged([In] _ProxyHAEvents_onSettingsChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onSettingsChanged([In] _ProxyHAEvents_onSettingsChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onExchangeIDs([In] _ProxyHAEvents_onExchangeIDsEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onExchangeIDs([In] _ProxyHAEvents_onExchangeIDsEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onStatusChanged([In] _ProxyHAEvents_onStatusChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onStatusChanged([In] _ProxyHAEvents_onStatusChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onTransportError([In] _ProxyHAEvents_onTransportErrorEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onTransportError([In] _ProxyHAEvents_onTransportErrorEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onConnectProgress([In] _ProxyHAEvents_onConnectProgressEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onConnectProgress([In] _ProxyHAEvents_onConnectProgressEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onCtrlConnectionChanged([In] _ProxyHAEvents_onCtrlConnectionChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onCtrlConnectionChanged([In] _ProxyHAEvents_onCtrlConnectionChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onTestGatewayConnectionReport([In] _ProxyHAEvents_onTestGatewayConnectionReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onTestGatewayConnectionReport([In] _ProxyHAEvents_onTestGatewayConnectionReportEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onHostStatusReportProgress([In] _ProxyHAEvents_onHostStatusReportProgressEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onHostStatusReportProgress([In] _ProxyHAEvents_onHostStatusReportProgressEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onChatTextToClient([In] _ProxyHAEvents_onChatTextToClientEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onChatTextToClient([In] _ProxyHAEvents_onChatTextToClientEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_onActiveHostConnectionChanged([In] _ProxyHAEvents_onActiveHostConnectionChangedEventHandler handler);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_onActiveHostConnectionChanged([In] _ProxyHAEvents_onActiveHostConnectionChangedEventHandler handler);
 
 		#endregion
 	}
