@@ -15,4 +15,20 @@ namespace PRXCMNLib
 	public interface IProxyEncryptionState { }
 
 	public interface IProxyActiveHostConnection { }
+
+	public interface IProxyEncodedCert { }
+
+	public interface IProxyLicense { }
+
+	public interface IProxyLicenseSummary { }
+
+	public interface IProxyProtocolDescriptor { }
+
+	public interface IProxyProtocolDescriptors { }
+
+	public interface IProxySecurity { }
+
+	public interface IProxyUserModeProfile { }
+
+	public interface IProxyUserModeProfiles { }
 }

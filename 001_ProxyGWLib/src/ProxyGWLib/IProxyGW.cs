@@ -284,6 +284,6 @@ namespace ProxyGWLib
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[System.Runtime.InteropServices.DispId(123)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		ProxyGWLib.IProxyGWActiveHosts getActiveHosts();
+		ProxySDKv10.IProxyGWActiveHosts getActiveHosts();
 	}
 }

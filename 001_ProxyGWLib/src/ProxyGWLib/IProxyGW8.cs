@@ -315,7 +315,7 @@ namespace ProxyGWLib {
         [System.Runtime.InteropServices.DispIdAttribute(123)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        ProxyGWLib.IProxyGWActiveHosts getActiveHosts();
+        ProxySDKv10.IProxyGWActiveHosts getActiveHosts();
         
         /// <summary>
         /// eFlags is a raw int passed unchanged. Any combination of bits the caller builds goes
@@ -436,7 +436,7 @@ namespace ProxyGWLib {
         /// managed side.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(17)]
-        ProxyGWLib.ProxyDisplayMessages displayMessagesEx {
+        PRXRP9Lib.ProxyDisplayMessages displayMessagesEx {
             [System.Runtime.InteropServices.DispIdAttribute(17)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -449,7 +449,7 @@ namespace ProxyGWLib {
         [System.Runtime.InteropServices.DispIdAttribute(139)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        ProxyGWLib.IProxyGWHostCtrlConnections getActiveHostCtrlConnections();
+        ProxySDKv10.IProxyGWHostCtrlConnections getActiveHostCtrlConnections();
         
         [System.Runtime.InteropServices.DispIdAttribute(18)]
         string gatewayIdentity {
@@ -485,7 +485,7 @@ namespace ProxyGWLib {
         [System.Runtime.InteropServices.DispIdAttribute(143)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        ProxyGWLib.IProxyGWActiveHost lookupActiveHost([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrWorkstationID, [System.Runtime.InteropServices.InAttribute()] int enumService);
+        ProxySDKv10.IProxyGWActiveHost lookupActiveHost([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrWorkstationID, [System.Runtime.InteropServices.InAttribute()] int enumService);
         
         /// <summary>
         /// beginRecordingEx returns the IProxyGWActiveRecording2 interface, not
@@ -513,7 +513,7 @@ namespace ProxyGWLib {
         [System.Runtime.InteropServices.DispIdAttribute(148)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        ProxyGWLib.IProxyGWActiveConcurrentUsers getActiveConcurrentUsers();
+        ProxySDKv10.IProxyGWActiveConcurrentUsers getActiveConcurrentUsers();
         
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         string networkDisplayName {

@@ -8,7 +8,6 @@ namespace ProxyGWLib
   using System.Security.Permissions;
   using System.Runtime.CompilerServices;
   using Microsoft.Win32;
-  using WNCommon;
 
     /// <summary>
     /// Dual, dispatchable and non-extensible: callers may bind by DISPID or by vtable, so member

@@ -176,6 +176,36 @@ public virtual extern void beginSysInfoReport ();
 [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 [return: MarshalAs(UnmanagedType.Interface)]
  public virtual extern IProxyGWGatewayReports getGatewayReports ([In] GatewayReportType eType);
+/// <summary>
+/// The events of _ProxyGWEvents_Event; the runtime adds and removes their handlers through the
+/// event provider that the interface names.
+/// </summary>
+public virtual extern event _ProxyGWEvents_onConnectSucceededEventHandler onConnectSucceeded;
+public virtual extern event _ProxyGWEvents_onConnectFailedEventHandler onConnectFailed;
+public virtual extern event _ProxyGWEvents_onDisconnectEventHandler onDisconnect;
+public virtual extern event _ProxyGWEvents_onIPCDataEventHandler onIPCData;
+public virtual extern event _ProxyGWEvents_onExchangeIDsEventHandler onExchangeIDs;
+public virtual extern event _ProxyGWEvents_onConnectProgressEventHandler onConnectProgress;
+public virtual extern event _ProxyGWEvents_onHostDataChangedEventHandler onHostDataChanged;
+public virtual extern event _ProxyGWEvents_onSessionDataChangedEventHandler onSessionDataChanged;
+public virtual extern event _ProxyGWEvents_onRecordingDataChangedEventHandler onRecordingDataChanged;
+public virtual extern event _ProxyGWEvents_onActiveMasterDataChangedEventHandler onActiveMasterDataChanged;
+public virtual extern event _ProxyGWEvents_onActiveClientDataChangedEventHandler onActiveClientDataChanged;
+public virtual extern event _ProxyGWEvents_onLicenseDataChangedEventHandler onLicenseDataChanged;
+public virtual extern event _ProxyGWEvents_onPollScheduleDataChangedEventHandler onPollScheduleDataChanged;
+public virtual extern event _ProxyGWEvents_onGroupDataChangedEventHandler onGroupDataChanged;
+public virtual extern event _ProxyGWEvents_onActiveHostDataChangedEventHandler onActiveHostDataChanged;
+public virtual extern event _ProxyGWEvents_onProtocolDataChangedEventHandler onProtocolDataChanged;
+public virtual extern event _ProxyGWEvents_onSettingsDataChangedEventHandler onSettingsDataChanged;
+public virtual extern event _ProxyGWEvents_onGroupMembershipChangedEventHandler onGroupMembershipChanged;
+public virtual extern event _ProxyGWEvents_onUnmanagedHostDataChangedEventHandler onUnmanagedHostDataChanged;
+public virtual extern event _ProxyGWEvents_onActiveHostCtrlDataChangedEventHandler onActiveHostCtrlDataChanged;
+public virtual extern event _ProxyGWEvents_onActiveConcurrentUserDataChangedEventHandler onActiveConcurrentUserDataChanged;
+public virtual extern event _ProxyGWEvents_onHostGroupingRuleDataChangedEventHandler onHostGroupingRuleDataChanged;
+public virtual extern event _ProxyGWEvents_onAccountDataChangedEventHandler onAccountDataChanged;
+public virtual extern event _ProxyGWEvents_onGatewayReportDataChangedEventHandler onGatewayReportDataChanged;
+public virtual extern event _ProxyGWEvents_onAuditEventEventHandler onAuditEvent;
+public virtual extern event _ProxyGWEvents_onSubscriptionDataChangedEventHandler onSubscriptionDataChanged;
 }
 
 /// <summary>
