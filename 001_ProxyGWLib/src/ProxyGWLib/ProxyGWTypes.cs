@@ -1,5 +1,4 @@
 namespace ProxyGWLib {
-    using System.Runtime.InteropServices;
     
     /// <summary>
     /// Coclass interface of ProxyGWCustomizationClass.
@@ -8,8 +7,8 @@ namespace ProxyGWLib {
     }
     
     /// <summary>
-    /// The gateway interface that IProxyGW8 extends. No file gives its IID or names a member of it
-    /// through it, so it stays empty; the same holds for the interfaces below.
+    /// The gateway interface that IProxyGW8 extends. No file gives its IID or a member of it, so it
+    /// stays empty; the same holds for the interfaces below.
     /// </summary>
     public interface IProxyGW7 {
     }
