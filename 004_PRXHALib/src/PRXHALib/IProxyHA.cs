@@ -1,6 +1,5 @@
 namespace PRXHALib
 {
-	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using PRXCMNLib;
