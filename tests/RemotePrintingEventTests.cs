@@ -29,4 +29,18 @@ public class RemotePrintingEventTests
 		Assert.Equal(new[] { "connectSucceeded", "connectFailed -2", "disconnect", "transportError 11 timeout",
 			"connectProgress 75", "cancel" }, calls);
 	}
+
+	[Fact]
+	public void DisposeEndsEverySubscription()
+	{
+		_ProxyRemotePrintingEvents_v9_Event events = component.Events<_ProxyRemotePrintingEvents_v9_Event>();
+		events.add_onCancel(() => calls.Add("cancel"));
+		events.add_onConnectProgress(progress => calls.Add("connectProgress " + progress));
+
+		((System.IDisposable)events).Dispose();
+		component.Raise<_ProxyRemotePrintingEvents_v9>(s => s.onCancel());
+		component.Raise<_ProxyRemotePrintingEvents_v9>(s => s.onConnectProgress(5));
+
+		Assert.Empty(calls);
+	}
 }

@@ -14,20 +14,40 @@ namespace PRXRP9Lib
 
 		/// <summary>
 		/// Holds one helper per added handler, whatever its event type. It is null before the first
-		/// add and again after the last removal.
+		/// add and again after the last removal or Dispose.
 		/// </summary>
 		private ArrayList m_aEventSinkHelpers;
 
 		/// <summary>
-		/// Shared by all six events. It is released only when no subscription of any event is left.
+		/// Shared by all six events. It is released when no subscription of any event is left,
+		/// or by Dispose.
 		/// </summary>
 		private IConnectionPoint m_ConnectionPoint;
 
 		/// <summary>
 		///		<para>Implement IDisposable interface.</para>
+		///		<para>Unadvises every sink still listed and releases the connection point.</para>
 		/// </summary>
 		public void Dispose()
 		{			
+			Monitor.Enter(this);
+			try
+			{
+				if(m_ConnectionPoint!=null)
+				{
+					foreach(_ProxyRemotePrintingEvents_v9_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						try { m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); } catch(Exception) { }
+					}
+					try { Marshal.ReleaseComObject(m_ConnectionPoint); } catch(Exception) { }
+					m_ConnectionPoint=null;
+					m_aEventSinkHelpers=null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			System.GC.SuppressFinalize( this );
 		}
 
