@@ -49,4 +49,18 @@ public class RemotePrinterEventTests
 
 		Assert.Equal(new[] { "second" }, calls);
 	}
+
+	[Fact]
+	public void DisposeEndsEverySubscription()
+	{
+		_ProxyRemotePrinterEvents_Event events = Events();
+		events.add_onStartDoc(() => calls.Add("startDoc"));
+		events.add_onEndDoc(() => calls.Add("endDoc"));
+
+		((System.IDisposable)events).Dispose();
+		component.Raise<_ProxyRemotePrinterEvents>(s => s.onStartDoc());
+		component.Raise<_ProxyRemotePrinterEvents>(s => s.onEndDoc());
+
+		Assert.Empty(calls);
+	}
 }

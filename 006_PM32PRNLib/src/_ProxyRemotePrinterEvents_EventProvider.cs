@@ -17,7 +17,7 @@ namespace PM32PRNLib
         private IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// One sink helper per subscribed handler, in subscription order. It is null until the
-        /// first add and again after the last remove.
+        /// first add and again after the last remove or Dispose.
         /// </summary>
         private ArrayList m_aEventSinkHelpers;
         /// <summary>
@@ -493,10 +493,24 @@ namespace PM32PRNLib
         }
 
         /// <summary>
-        /// Only suppresses finalization. Sinks are unadvised only through the remove_ methods.
+        /// Unadvises every sink still listed and releases the connection point, then suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            lock(this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_ProxyRemotePrinterEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        try { m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie); } catch (Exception) { }
+                    }
+                    try { Marshal.ReleaseComObject(m_ConnectionPoint); } catch (Exception) { }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 
