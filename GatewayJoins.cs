@@ -1,6 +1,6 @@
 // The gateway's two namespaces name each other's types, and PRXCMNLib's and PRXRP9Lib's, without a
 // using directive: these aliases point those bare names at the one type that declares them. They
-// are global because the pieces of PrimaryInterop.PrxGW.cs (.2 to .6) stay as they are. A
+// are global, so that the files that name them need no using directive of their own. A
 // namespace's own type of the same name still comes first.
 
 // ProxyGWLib names these ProxySDKv10 types.

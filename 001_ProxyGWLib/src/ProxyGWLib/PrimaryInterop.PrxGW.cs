@@ -1,5 +1,0 @@
-namespace ProxyGWLib
-{
-    using PRXCMNLib;
-    using System.Runtime.CompilerServices;
-}
