@@ -70,18 +70,18 @@ namespace ProxyGWLib
 		void endRecording([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrRecKey);
 
 		/// <summary>
-		/// TypeLibFunc 64 is FHidden, so the member is hidden from type-library browsers, but it
+		/// FHidden hides the member from type-library browsers, but it
 		/// can still be called.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[System.Runtime.InteropServices.DispId(106)]
-		[System.Runtime.InteropServices.TypeLibFunc(64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		ProxyGWLib.IProxyGWRecordings obsolete_getActiveRecordings();
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[System.Runtime.InteropServices.DispId(107)]
-		[System.Runtime.InteropServices.TypeLibFunc(64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		ProxyGWLib.IProxyGWViewers obsolete_getActiveViewers();
 
@@ -102,7 +102,7 @@ namespace ProxyGWLib
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[System.Runtime.InteropServices.DispId(111)]
-		[System.Runtime.InteropServices.TypeLibFunc(64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		void v50_enablePropertyChangeNotifications([System.Runtime.InteropServices.In] ProxyGWLib.GatewayCollection eVal, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrKey, [System.Runtime.InteropServices.In] int bEnable);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -111,12 +111,12 @@ namespace ProxyGWLib
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[System.Runtime.InteropServices.DispId(113)]
-		[System.Runtime.InteropServices.TypeLibFunc(64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		void v50_enableSettingsChangeNotifications([System.Runtime.InteropServices.In] int bEnable);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[System.Runtime.InteropServices.DispId(114)]
-		[System.Runtime.InteropServices.TypeLibFunc(64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		void v50_enableCollectionChangeNotifications([System.Runtime.InteropServices.In] ProxyGWLib.GatewayCollection eVal, [System.Runtime.InteropServices.In] int bEnable);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -137,7 +137,7 @@ namespace ProxyGWLib
 			get;
 		}
 
-		[System.Runtime.InteropServices.TypeLibFunc((short)64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[System.Runtime.InteropServices.DispId(116)]
 		void obsolete_pollImmediate([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrProtocol, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAddress);
@@ -277,7 +277,7 @@ namespace ProxyGWLib
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[System.Runtime.InteropServices.DispId(122)]
-		[System.Runtime.InteropServices.TypeLibFunc(64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		ProxyGWLib.IProxyGWCatalog getCatalog();
 

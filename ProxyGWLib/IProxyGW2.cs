@@ -11,7 +11,7 @@ namespace ProxyGWLib
     /// </summary>
     [ComImport]
     [Guid("D1290C14-156A-11D4-8356-00105A6BC646")]
-    [TypeLibType((short) 4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IProxyGW2 : IProxyGW
     {
         /// <summary>
@@ -78,12 +78,12 @@ namespace ProxyGWLib
         /// <summary>
         /// Hidden but kept in place; taking it out would shift every later member's vtable slot.
         /// </summary>
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6a)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IProxyGWRecordings obsolete_getActiveRecordings();
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x6b)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -108,7 +108,7 @@ namespace ProxyGWLib
         /// Booleans on this interface cross as int (for example bEnable); by COM convention zero
         /// means false and any nonzero value means true.
         /// </summary>
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x6f)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void v50_enablePropertyChangeNotifications([In] GatewayCollection eVal, [In, MarshalAs(UnmanagedType.BStr)] string bstrKey, [In] int bEnable);
@@ -120,9 +120,9 @@ namespace ProxyGWLib
         [DispId(0x70)]
         void sendIPCData([In, MarshalAs(UnmanagedType.Struct)] object varClientConnections, [In] int nID, [In, MarshalAs(UnmanagedType.BStr)] string bstrData);
         [DispId(0x71)]
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void v50_enableSettingsChangeNotifications([In] int bEnable);
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x72)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void v50_enableCollectionChangeNotifications([In] GatewayCollection eVal, [In] int bEnable);
@@ -143,10 +143,10 @@ namespace ProxyGWLib
             get;
         }
         /// <summary>
-        /// TypeLibFunc 0x40 marks a member as hidden in the type library. It stays declared so that
+        /// FHidden marks a member as hidden in the type library. It stays declared so that
         /// the slots after it keep their positions.
         /// </summary>
-        [DispId(0x74), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x74), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void obsolete_pollImmediate([In, MarshalAs(UnmanagedType.BStr)] string bstrProtocol, [In, MarshalAs(UnmanagedType.BStr)] string bstrAddress);
         [DispId(5)]
         string appname
@@ -263,7 +263,7 @@ namespace ProxyGWLib
             get;
         }
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x7a)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IProxyGWCatalog getCatalog();

@@ -6,12 +6,12 @@ namespace ProxyGWLib {
     /// <summary>
     /// Declaration order fixes the vtable slot of each member, so reordering, inserting or removing
     /// members sends calls to the wrong native method. The GUID must match the registered
-    /// interface, or casting a gateway object to this type fails. TypeLibType 4304 combines the
+    /// interface, or casting a gateway object to this type fails. Its TypeLibType combines the
     /// dispatchable, nonextensible, dual and hidden flags.
     /// </summary>
     [GuidAttribute("D1290C2D-156A-11D4-8356-00105A6BC646")]
     [ComImport()]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IProxyGW4 : IProxyGW3 {
         
         /// <summary>
@@ -77,16 +77,16 @@ namespace ProxyGWLib {
         void endRecording([In(), MarshalAs(UnmanagedType.BStr)] string bstrRecKey);
         
         /// <summary>
-        /// TypeLibFunc 64 marks the member hidden in the type library. It stays callable, but must
+        /// FHidden marks the member hidden in the type library. It stays callable, but must
         /// keep its slot so the members after it do not shift.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(106)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IProxyGWRecordings obsolete_getActiveRecordings();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(107)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -111,7 +111,7 @@ namespace ProxyGWLib {
         /// Boolean-like parameters prefixed with b cross as 32-bit ints rather than bool, which
         /// keeps the native BOOL width.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(111)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void v50_enablePropertyChangeNotifications([In()] GatewayCollection eVal, [In(), MarshalAs(UnmanagedType.BStr)] string bstrKey, [In()] int bEnable);
@@ -124,12 +124,12 @@ namespace ProxyGWLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void sendIPCData([In(), MarshalAs(UnmanagedType.Struct)] object varClientConnections, [In()] int nID, [In(), MarshalAs(UnmanagedType.BStr)] string bstrData);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(113)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void v50_enableSettingsChangeNotifications([In()] int bEnable);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(114)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void v50_enableCollectionChangeNotifications([In()] GatewayCollection eVal, [In()] int bEnable);
@@ -147,7 +147,7 @@ namespace ProxyGWLib {
             get;
         }
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(116)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void obsolete_pollImmediate([In(), MarshalAs(UnmanagedType.BStr)] string bstrProtocol, [In(), MarshalAs(UnmanagedType.BStr)] string bstrAddress);
@@ -277,7 +277,7 @@ namespace ProxyGWLib {
             get;
         }
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(122)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -10,7 +10,7 @@ namespace ProxyGWLib
     /// Calls are dispatched by DispId, so changing the GUID or any DispId breaks the binding to the
     /// gateway service.
     /// </summary>
-    [Guid("D1290C4D-156A-11D4-8356-00105A6BC646"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("D1290C4D-156A-11D4-8356-00105A6BC646"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IProxyGW5 : IProxyGW4
     {
         /// <summary>
@@ -55,14 +55,14 @@ namespace ProxyGWLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69)]
         void endRecording([In, MarshalAs(UnmanagedType.BStr)] string bstrRecKey);
         /// <summary>
-        /// TypeLibFunc(0x40) marks the member as hidden in the type library. It can still be
+        /// FHidden marks the member as hidden in the type library. It can still be
         /// called, but it does not appear in browsers.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(0x40), DispId(0x6a), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6a), MethodImpl(MethodImplOptions.InternalCall)]
         IProxyGWRecordings obsolete_getActiveRecordings();
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x6b)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6b)]
         IProxyGWViewers obsolete_getActiveViewers();
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6c)]
@@ -77,7 +77,7 @@ namespace ProxyGWLib
         /// The first parameter is a GatewayCollection enum value. bEnable is an int that acts as a
         /// COM BOOL, where nonzero means enable.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6f), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6f), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void v50_enablePropertyChangeNotifications([In] GatewayCollection eVal, [In, MarshalAs(UnmanagedType.BStr)] string bstrKey, [In] int bEnable);
         /// <summary>
         /// varClientConnections is marshalled as a VARIANT (UnmanagedType.Struct), so a managed
@@ -85,9 +85,9 @@ namespace ProxyGWLib
         /// </summary>
         [DispId(0x70), MethodImpl(MethodImplOptions.InternalCall)]
         void sendIPCData([In, MarshalAs(UnmanagedType.Struct)] object varClientConnections, [In] int nID, [In, MarshalAs(UnmanagedType.BStr)] string bstrData);
-        [DispId(0x71), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x71), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void v50_enableSettingsChangeNotifications([In] int bEnable);
-        [DispId(0x72), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x72), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void v50_enableCollectionChangeNotifications([In] GatewayCollection eVal, [In] int bEnable);
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x73)]
@@ -99,7 +99,7 @@ namespace ProxyGWLib
         /// <summary>
         /// Hidden and obsolete, but kept with the same DispId so the layout stays compatible.
         /// </summary>
-        [DispId(0x74), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x74), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void obsolete_pollImmediate([In, MarshalAs(UnmanagedType.BStr)] string bstrProtocol, [In, MarshalAs(UnmanagedType.BStr)] string bstrAddress);
 
         [DispId(5)]
@@ -143,7 +143,7 @@ namespace ProxyGWLib
         int isEncrypted { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; }
 
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(0x7a), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x7a), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         IProxyGWCatalog getCatalog();
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7b)]

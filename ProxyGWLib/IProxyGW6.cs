@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 
 
 // IProxyGW6 is a COM import: the runtime binds every call through the vtable, so member order,
-// DispIds and signatures must stay as declared or calls land on the wrong slot. TypeLibType 4304
+// DispIds and signatures must stay as declared or calls land on the wrong slot. The TypeLibType attribute
 // holds the flags copied from the type library and should only change together with it.
 [System.Runtime.InteropServices.ComImport]
-[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4304)))]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.Guid("D1290C81-156A-11D4-8356-00105A6BC646")]
 #pragma warning disable 108, 114
 public interface IProxyGW6 : IProxyGW5
@@ -35,7 +35,7 @@ public interface IProxyGW6 : IProxyGW5
     /// <summary>
     /// The methods below carry their next DispId attribute on the same line as the previous
     /// declaration, so moving or deleting a declaration also moves the attribute of its successor.
-    /// Methods marked TypeLibFunc 64 are hidden from type library browsers but still occupy vtable
+    /// Methods marked FHidden are hidden from type library browsers but still occupy vtable
     /// slots and must stay in place. Integer parameters named with a b prefix are COM BOOL values,
     /// passed as int rather than bool so the marshaler sends four bytes unchanged. The getUsers
     /// declaration ends with the DispId 4 attribute that belongs to the Version property just after
@@ -54,9 +54,9 @@ public interface IProxyGW6 : IProxyGW5
     new string obsolete_beginRecording([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrHostKey, [System.Runtime.InteropServices.In] double dSeconds); [System.Runtime.InteropServices.DispId(105)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     new void endRecording([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrRecKey); [System.Runtime.InteropServices.DispId(106)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(64)))][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     new IProxyGWRecordings obsolete_getActiveRecordings(); [System.Runtime.InteropServices.DispId(107)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(64)))][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     new IProxyGWViewers obsolete_getActiveViewers(); [System.Runtime.InteropServices.DispId(108)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     new IProxyGWHosts getWorkstations(); [System.Runtime.InteropServices.DispId(109)]
@@ -64,13 +64,13 @@ public interface IProxyGW6 : IProxyGW5
     new string obsolete_beginRecordingToFile([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrHostKey, [System.Runtime.InteropServices.In] double dSeconds, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName); [System.Runtime.InteropServices.DispId(110)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     new IProxyGWClientConnections getActiveClientConnections(); [System.Runtime.InteropServices.DispId(111)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(64)))]
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     new void v50_enablePropertyChangeNotifications([System.Runtime.InteropServices.In] GatewayCollection eVal, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrKey, [System.Runtime.InteropServices.In] int bEnable); [System.Runtime.InteropServices.DispId(112)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     new void sendIPCData([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] System.Object varClientConnections, [System.Runtime.InteropServices.In] int nID, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrData); [System.Runtime.InteropServices.DispId(113)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(64)))]
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     new void v50_enableSettingsChangeNotifications([System.Runtime.InteropServices.In] int bEnable); [System.Runtime.InteropServices.DispId(114)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(64)))]
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     new void v50_enableCollectionChangeNotifications([System.Runtime.InteropServices.In] GatewayCollection eVal, [System.Runtime.InteropServices.In] int bEnable); [System.Runtime.InteropServices.DispId(115)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     new IProxyGWHosts getUsers(); [System.Runtime.InteropServices.DispId(4)]
@@ -82,7 +82,7 @@ public interface IProxyGW6 : IProxyGW5
     /// appname property that follows.
     /// </summary>
     [System.Runtime.InteropServices.DispId(116)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(64)))]
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     new void obsolete_pollImmediate([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrProtocol, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAddress); [System.Runtime.InteropServices.DispId(5)]
     new string appname { [System.Runtime.InteropServices.DispId(5)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -173,7 +173,7 @@ public interface IProxyGW6 : IProxyGW5
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         get; }
     /// <summary>
-    /// getCatalog is hidden with TypeLibFunc 64. enableChangeNotifications at DispId 124 takes
+    /// getCatalog is hidden with FHidden. enableChangeNotifications at DispId 124 takes
     /// eFlags and a key in addition to the collection, and sits alongside the hidden v50_
     /// notification methods earlier in the interface. The three beginRecording variants return
     /// IProxyGWActiveRecording, while the obsolete_ variants above return a BStr key. dSeconds is
@@ -181,7 +181,7 @@ public interface IProxyGW6 : IProxyGW5
     /// operationSecurity.
     /// </summary>
     [System.Runtime.InteropServices.DispId(122)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(64)))][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     new IProxyGWCatalog getCatalog(); [System.Runtime.InteropServices.DispId(123)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     new IProxyGWActiveHosts getActiveHosts(); [System.Runtime.InteropServices.DispId(124)]

@@ -9,7 +9,7 @@ namespace ProxyGWLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D1290CE9-156A-11D4-8356-00105A6BC646")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IProxyGW8 : ProxyGWLib.IProxyGW7 {
         
         /// <summary>
@@ -87,18 +87,18 @@ namespace ProxyGWLib {
         void endRecording([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrRecKey);
         
         /// <summary>
-        /// TypeLibFunc 64 is FHidden. The member stays callable but is hidden from browsers of the
+        /// FHidden: the member stays callable but is hidden from browsers of the
         /// type library. Its vtable slot must stay in place even if nothing calls it, because later
         /// members depend on its position.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(106)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         ProxyGWLib.IProxyGWRecordings obsolete_getActiveRecordings();
         
         [System.Runtime.InteropServices.DispIdAttribute(107)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         ProxyGWLib.IProxyGWViewers obsolete_getActiveViewers();
@@ -123,7 +123,7 @@ namespace ProxyGWLib {
         /// their own flag to an int.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(111)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void v50_enablePropertyChangeNotifications([System.Runtime.InteropServices.InAttribute()] ProxyGWLib.GatewayCollection eVal, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrKey, [System.Runtime.InteropServices.InAttribute()] int bEnable);
         
@@ -141,12 +141,12 @@ namespace ProxyGWLib {
         /// needed to keep the layout.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(113)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void v50_enableSettingsChangeNotifications([System.Runtime.InteropServices.InAttribute()] int bEnable);
         
         [System.Runtime.InteropServices.DispIdAttribute(114)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void v50_enableCollectionChangeNotifications([System.Runtime.InteropServices.InAttribute()] ProxyGWLib.GatewayCollection eVal, [System.Runtime.InteropServices.InAttribute()] int bEnable);
         
@@ -171,7 +171,7 @@ namespace ProxyGWLib {
         /// Hidden, and both strings are passed as BSTRs.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(116)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void obsolete_pollImmediate([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrProtocol, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrAddress);
         
@@ -307,7 +307,7 @@ namespace ProxyGWLib {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(122)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         ProxyGWLib.IProxyGWCatalog getCatalog();

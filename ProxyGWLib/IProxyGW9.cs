@@ -13,7 +13,7 @@ namespace ProxyGWLib
     /// here.
     /// </summary>
     [ComImport]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("D1290CF0-156A-11D4-8356-00105A6BC646")]
     public interface IProxyGW9 : IProxyGW8
     {
@@ -83,18 +83,18 @@ namespace ProxyGWLib
         void endRecording([MarshalAs(UnmanagedType.BStr), In] string bstrRecKey);
         
         /// <summary>
-        /// TypeLibFunc(64) marks the member as hidden in the type library. It stays callable and
+        /// FHidden marks the member as hidden in the type library. It stays callable and
         /// keeps its slot.
         /// </summary>
         [DispId(106)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IProxyGWRecordings obsolete_getActiveRecordings();
         
         [DispId(107)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IProxyGWViewers obsolete_getActiveViewers();
         
@@ -119,7 +119,7 @@ namespace ProxyGWLib
         /// </summary>
         [DispId(111)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void v50_enablePropertyChangeNotifications([In] GatewayCollection eVal, [MarshalAs(UnmanagedType.BStr), In] string bstrKey, [In] int bEnable);
         
         /// <summary>
@@ -133,12 +133,12 @@ namespace ProxyGWLib
         
         [DispId(113)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void v50_enableSettingsChangeNotifications([In] int bEnable);
         
         [DispId(114)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void v50_enableCollectionChangeNotifications([In] GatewayCollection eVal, [In] int bEnable);
         
         [DispId(115)]
@@ -161,7 +161,7 @@ namespace ProxyGWLib
 
         [DispId(116)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void obsolete_pollImmediate([MarshalAs(UnmanagedType.BStr), In] string bstrProtocol, [MarshalAs(UnmanagedType.BStr), In] string bstrAddress);
         
         /// <summary>
@@ -299,11 +299,11 @@ namespace ProxyGWLib
         }
         
         /// <summary>
-        /// Hidden in the type library, like the other TypeLibFunc(64) members.
+        /// Hidden in the type library, like the other FHidden members.
         /// </summary>
         [DispId(122)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IProxyGWCatalog getCatalog();
         

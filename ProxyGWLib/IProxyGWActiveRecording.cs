@@ -7,13 +7,13 @@ namespace ProxyGWLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x10C0 marks the interface as dual and dispatchable, so it works through both
+    /// Its TypeLibType flags mark the interface as dual and dispatchable, so it works through both
     /// vtable and IDispatch calls. DefaultMember("key") makes key the value used when the object is
     /// read without naming a member.
     /// </summary>
     [ComImport]
     [Guid("D1290C16-156A-11D4-8356-00105A6BC646")]
-    [TypeLibType((short)0x10C0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("key")]
     public interface IProxyGWActiveRecording : IProxyGWRecording
     {
@@ -86,7 +86,7 @@ namespace ProxyGWLib
     [ComImport]
     [DefaultMember("key")]
     [Guid("D1290CBA-156A-11D4-8356-00105A6BC646")]
-    [TypeLibType((short)0x10C0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IProxyGWActiveRecording2 : IProxyGWActiveRecording
     {
         [DispId(0)]
@@ -168,7 +168,7 @@ namespace ProxyGWLib
     /// </summary>
     [ComImport]
     [Guid("D1290CCD-156A-11D4-8356-00105A6BC646")]
-    [TypeLibType((short)0x10C0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("key")]
     public interface IProxyGWActiveRecording3 : IProxyGWActiveRecording2
     {
@@ -258,7 +258,7 @@ namespace ProxyGWLib
     [ComImport]
     [Guid("D1290C15-156A-11D4-8356-00105A6BC646")]
     [DefaultMember("Item")]
-    [TypeLibType((short)0x10C0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IProxyGWActiveRecordings : IProxyGWRecordings
     {
         [DispId(1)]
@@ -274,12 +274,12 @@ namespace ProxyGWLib
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         /// <summary>
-        /// TypeLibFunc 0x40 marks this function hidden in the type library. It still holds a vtable
+        /// FHidden marks this function hidden in the type library. It still holds a vtable
         /// slot, so it must stay declared here even though Item replaces it.
         /// </summary>
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         new IProxyGWRecording obsolete_Item([In][MarshalAs(UnmanagedType.Struct)] object varIndex);
         [DispId(100)]
@@ -309,7 +309,7 @@ namespace ProxyGWLib
     [ComImport]
     [DefaultMember("Item")]
     [Guid("D1290BE1-156A-11D4-8356-00105A6BC646")]
-    [TypeLibType((short)0x10C0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IProxyGWCatalog : System.Collections.IEnumerable
     {
         [DispId(1)]
@@ -348,7 +348,7 @@ namespace ProxyGWLib
     /// </summary>
     [ComImport]
     [Guid("D1290B59-156A-11D4-8356-00105A6BC646")]
-    [TypeLibType((short)0x10C0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IProxyGWClientConnection
     {
         [DispId(0)]
@@ -434,7 +434,7 @@ namespace ProxyGWLib
     /// </summary>
     [ComImport]
     [Guid("D1290C39-156A-11D4-8356-00105A6BC646")]
-    [TypeLibType((short)0x10C0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IProxyGWClientConnection2 : IProxyGWClientConnection
     {
         [DispId(0)]

@@ -6,7 +6,7 @@ namespace ProxyGWLib
 	/// DispId, so the members must keep this exact order. The Guid has to match the interface ID
 	/// the server registers, or casting the COM object to this interface fails.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4288)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.Guid("D1290B4E-156A-11D4-8356-00105A6BC646")]
 	[System.Reflection.DefaultMemberAttribute("key")]
 	[System.Runtime.InteropServices.ComImport()]
@@ -160,7 +160,7 @@ namespace ProxyGWLib
 	/// again here with new, in the base order, ahead of the one added member. Reordering or
 	/// dropping any of them shifts every later slot.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4288)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Reflection.DefaultMemberAttribute("key")]
 	[System.Runtime.InteropServices.Guid("D1290CBB-156A-11D4-8356-00105A6BC646")]
 	[System.Runtime.InteropServices.ComImport()]
@@ -298,7 +298,7 @@ namespace ProxyGWLib
 
 	}
 
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4288)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Reflection.DefaultMemberAttribute("Item")]
 	[System.Runtime.InteropServices.Guid("D1290B4D-156A-11D4-8356-00105A6BC646")]
 	[System.Runtime.InteropServices.ComImport()]

@@ -36,7 +36,7 @@ namespace ProxyGWLib
 
         /// <include file='ProxyGWSettings.XMLDoc/IProxyGWSettings11.xml' path='doc/member[@name="hostSettings"]/*' />
         [DispId(8)]
-        PRXCMNLib.IProxyHostSettings hostSettings { [return: MarshalAs(UnmanagedType.Interface)] [DispId(8), TypeLibFunc((short)64)] get; }
+        PRXCMNLib.IProxyHostSettings hostSettings { [return: MarshalAs(UnmanagedType.Interface)] [DispId(8), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         /// <include file='ProxyGWSettings.XMLDoc/IProxyGWSettings11.xml' path='doc/member[@name="minCheckpointBytes"]/*' />
         [DispId(11)] int minCheckpointBytes { [DispId(11)] get; [DispId(11)] [param: In] set; }

@@ -9,7 +9,7 @@ namespace ProxyGWLib
 	/// IProxyGWSettings3 : IProxyGWSettings2
 	/// </summary>
 	[GuidAttribute("D1290C2C-156A-11D4-8356-00105A6BC646")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IProxyGWSettings3 : IProxyGWSettings2
 	{

@@ -10,7 +10,7 @@ namespace ProxyGWLib
 	/// wrong native method.
 	/// </summary>
 	[Guid("D1290CCA-156A-11D4-8356-00105A6BC646")]
-	[ComImport, TypeLibType(0x10c0)]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface IProxyGWSettings6 : IProxyGWSettings5
 	{
 		/// <summary>
@@ -109,9 +109,9 @@ namespace ProxyGWLib
 		[DispId(8)]
 		PRXCMNLib.IProxyHostSettings hostSettings
 		{
-			// TypeLibFunc 0x40 marks this getter hidden, so browsers and late-bound tools don't
+			// FHidden marks this getter hidden, so browsers and late-bound tools don't
 			// list it. The flag does not change how the call is made.
-			[MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc(0x40)]
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}

@@ -5,14 +5,14 @@ namespace ProxyGWLib
 {
 
     /// <summary>
-    /// COM-imported dual interface. TypeLibType 4288 is 0x10C0: FDual, FNonExtensible and
+    /// COM-imported dual interface, flagged FDual, FNonExtensible and
     /// FDispatchable. Callers may bind either through the vtable or through IDispatch by DispId.
     /// Because it is ComImport, the runtime builds the vtable from the declaration order of
     /// members, including those inherited from IProxyGWSettings6. Reordering, inserting or removing
     /// a member here shifts every later slot and calls the wrong native function, even though
     /// DispId-based callers would keep working.
     /// </summary>
-    [ComImport, Guid("D1290CF6-156A-11D4-8356-00105A6BC646"), TypeLibType(((short)4288))]
+    [ComImport, Guid("D1290CF6-156A-11D4-8356-00105A6BC646"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IProxyGWSettings7 : IProxyGWSettings6
     {
         /// <summary>
@@ -134,11 +134,11 @@ namespace ProxyGWLib
         [DispId(8)]
         PRXCMNLib.IProxyHostSettings hostSettings
         {
-            // TypeLibFunc 0x40 is FHidden. The member stays callable, but browsers and late-bound
+            // FHidden: the member stays callable, but browsers and late-bound
             // tooling do not list it. It still occupies its vtable slot.
             [DispId(8)]
             [return: MarshalAs(UnmanagedType.Interface)]
-            [TypeLibFunc(((short)0x40))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
         }
