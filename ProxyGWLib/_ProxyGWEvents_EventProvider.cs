@@ -64,10 +64,8 @@ namespace ProxyGWLib
 
         private void Init()
         {
-            IConnectionPoint ppCP;
-            Guid gUID = new Guid("D1290B5A-156A-11D4-8356-00105A6BC646");
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            Guid iid = new Guid("D1290B5A-156A-11D4-8356-00105A6BC646");
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -83,9 +81,7 @@ namespace ProxyGWLib
                     this.Init();
                 }
                 _ProxyGWEvents_SinkHelper helper = new _ProxyGWEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 setHandler(helper);
                 this.m_aEventSinkHelpers.Add(helper);
             }

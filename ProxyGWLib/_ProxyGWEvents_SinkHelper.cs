@@ -111,12 +111,12 @@ namespace ProxyGWLib
 		/// Forwards the integer from the gateway unchanged. Its meaning is set by the gateway, not
 		/// here.
 		/// </summary>
-		public void onConnectFailed(int a)
+		public void onConnectFailed(int hr)
 		{
 			_ProxyGWEvents_onConnectFailedEventHandler onConnectFailedDelegate = this.m_onConnectFailedDelegate;
 			if (onConnectFailedDelegate != null)
 			{
-				onConnectFailedDelegate(a);
+				onConnectFailedDelegate(hr);
 				return;
 			}
 		}
@@ -135,12 +135,12 @@ namespace ProxyGWLib
 		/// Forwards both strings and the integer exactly as received. Null or empty strings are
 		/// passed through without checks.
 		/// </summary>
-		public void onIPCData(string a, int b, string c)
+		public void onIPCData(string bstrClientKey, int nID, string bstrData)
 		{
 			_ProxyGWEvents_onIPCDataEventHandler onIPCDataDelegate = this.m_onIPCDataDelegate;
 			if (onIPCDataDelegate != null)
 			{
-				onIPCDataDelegate(a, b, c);
+				onIPCDataDelegate(bstrClientKey, nID, bstrData);
 				return;
 			}
 		}
@@ -149,22 +149,22 @@ namespace ProxyGWLib
 		/// The collection argument is forwarded as the same reference the gateway supplied; nothing
 		/// here copies or releases it.
 		/// </summary>
-		public void v50_onCollectionChanged(GatewayCollection a, string b)
+		public void v50_onCollectionChanged(GatewayCollection eVal, string bstrKey)
 		{
-			_ProxyGWEvents_v50_onCollectionChangedEventHandler v_onCollectionChangedDelegate = this.m_v50_onCollectionChangedDelegate;
-			if (v_onCollectionChangedDelegate != null)
+			_ProxyGWEvents_v50_onCollectionChangedEventHandler v50_onCollectionChangedDelegate = this.m_v50_onCollectionChangedDelegate;
+			if (v50_onCollectionChangedDelegate != null)
 			{
-				v_onCollectionChangedDelegate(a, b);
+				v50_onCollectionChangedDelegate(eVal, bstrKey);
 				return;
 			}
 		}
 
 		public void v50_onSettingsChanged()
 		{
-			_ProxyGWEvents_v50_onSettingsChangedEventHandler v_onSettingsChangedDelegate = this.m_v50_onSettingsChangedDelegate;
-			if (v_onSettingsChangedDelegate != null)
+			_ProxyGWEvents_v50_onSettingsChangedEventHandler v50_onSettingsChangedDelegate = this.m_v50_onSettingsChangedDelegate;
+			if (v50_onSettingsChangedDelegate != null)
 			{
-				v_onSettingsChangedDelegate();
+				v50_onSettingsChangedDelegate();
 				return;
 			}
 		}
@@ -173,22 +173,22 @@ namespace ProxyGWLib
 		/// The string identifies whatever the gateway reports on. Together with the property value
 		/// it is passed on as received.
 		/// </summary>
-		public void v50_onHostPropertyChanged(string a, HostProperty b)
+		public void v50_onHostPropertyChanged(string bstrHostKey, HostProperty eProperties)
 		{
-			_ProxyGWEvents_v50_onHostPropertyChangedEventHandler v_onHostPropertyChangedDelegate = this.m_v50_onHostPropertyChangedDelegate;
-			if (v_onHostPropertyChangedDelegate != null)
+			_ProxyGWEvents_v50_onHostPropertyChangedEventHandler v50_onHostPropertyChangedDelegate = this.m_v50_onHostPropertyChangedDelegate;
+			if (v50_onHostPropertyChangedDelegate != null)
 			{
-				v_onHostPropertyChangedDelegate(a, b);
+				v50_onHostPropertyChangedDelegate(bstrHostKey, eProperties);
 				return;
 			}
 		}
 
-		public void v50_onClientPropertyChanged(string a, ClientProperty b)
+		public void v50_onClientPropertyChanged(string bstrClientKey, ClientProperty eProperties)
 		{
-			_ProxyGWEvents_v50_onClientPropertyChangedEventHandler v_onClientPropertyChangedDelegate = this.m_v50_onClientPropertyChangedDelegate;
-			if (v_onClientPropertyChangedDelegate != null)
+			_ProxyGWEvents_v50_onClientPropertyChangedEventHandler v50_onClientPropertyChangedDelegate = this.m_v50_onClientPropertyChangedDelegate;
+			if (v50_onClientPropertyChangedDelegate != null)
 			{
-				v_onClientPropertyChangedDelegate(a, b);
+				v50_onClientPropertyChangedDelegate(bstrClientKey, eProperties);
 				return;
 			}
 		}
@@ -197,12 +197,12 @@ namespace ProxyGWLib
 		/// Forwards the single string as received; an empty or null value reaches the handler
 		/// unchanged.
 		/// </summary>
-		public void onExchangeIDs(string a)
+		public void onExchangeIDs(string bstrControlID)
 		{
 			_ProxyGWEvents_onExchangeIDsEventHandler onExchangeIDsDelegate = this.m_onExchangeIDsDelegate;
 			if (onExchangeIDsDelegate != null)
 			{
-				onExchangeIDsDelegate(a);
+				onExchangeIDsDelegate(bstrControlID);
 				return;
 			}
 		}
@@ -211,22 +211,22 @@ namespace ProxyGWLib
 		/// The error code and text are passed on together and in the order received, with no
 		/// mapping or filtering.
 		/// </summary>
-		public void onTransportError(int a, string b)
+		public void onTransportError(int nID, string strMessage)
 		{
 			_ProxyGWEvents_onTransportErrorEventHandler onTransportErrorDelegate = this.m_onTransportErrorDelegate;
 			if (onTransportErrorDelegate != null)
 			{
-				onTransportErrorDelegate(a, b);
+				onTransportErrorDelegate(nID, strMessage);
 				return;
 			}
 		}
 
-		public void v50_onGroupPropertyChanged(string a, GroupProperty b)
+		public void v50_onGroupPropertyChanged(string bstrGroupKey, GroupProperty eProperties)
 		{
-			_ProxyGWEvents_v50_onGroupPropertyChangedEventHandler v_onGroupPropertyChangedDelegate = this.m_v50_onGroupPropertyChangedDelegate;
-			if (v_onGroupPropertyChangedDelegate != null)
+			_ProxyGWEvents_v50_onGroupPropertyChangedEventHandler v50_onGroupPropertyChangedDelegate = this.m_v50_onGroupPropertyChangedDelegate;
+			if (v50_onGroupPropertyChangedDelegate != null)
 			{
-				v_onGroupPropertyChangedDelegate(a, b);
+				v50_onGroupPropertyChangedDelegate(bstrGroupKey, eProperties);
 				return;
 			}
 		}
@@ -235,12 +235,12 @@ namespace ProxyGWLib
 		/// The progress value is forwarded as given. This code does not assume any range or
 		/// ordering of successive values.
 		/// </summary>
-		public void onConnectProgress(int a)
+		public void onConnectProgress(int hr)
 		{
 			_ProxyGWEvents_onConnectProgressEventHandler onConnectProgressDelegate = this.m_onConnectProgressDelegate;
 			if (onConnectProgressDelegate != null)
 			{
-				onConnectProgressDelegate(a);
+				onConnectProgressDelegate(hr);
 				return;
 			}
 		}
@@ -249,62 +249,62 @@ namespace ProxyGWLib
 		/// The property value and the host object arrive together in one call, so the handler sees
 		/// both at once. The object reference is the one the gateway supplied.
 		/// </summary>
-		public void onHostDataChanged(HostProperty a, IProxyGWHost b)
+		public void onHostDataChanged(HostProperty eFlags, IProxyGWHost pHost)
 		{
 			_ProxyGWEvents_onHostDataChangedEventHandler onHostDataChangedDelegate = this.m_onHostDataChangedDelegate;
 			if (onHostDataChangedDelegate != null)
 			{
-				onHostDataChangedDelegate(a, b);
+				onHostDataChangedDelegate(eFlags, pHost);
 				return;
 			}
 		}
 
-		public void onSessionDataChanged(SessionProperty a, IProxyGWSession b)
+		public void onSessionDataChanged(SessionProperty eFlags, IProxyGWSession pSession)
 		{
 			_ProxyGWEvents_onSessionDataChangedEventHandler onSessionDataChangedDelegate = this.m_onSessionDataChangedDelegate;
 			if (onSessionDataChangedDelegate != null)
 			{
-				onSessionDataChangedDelegate(a, b);
+				onSessionDataChangedDelegate(eFlags, pSession);
 				return;
 			}
 		}
 
-		public void onRecordingDataChanged(ActiveRecordingProperty a, IProxyGWActiveRecording b)
+		public void onRecordingDataChanged(ActiveRecordingProperty eFlags, IProxyGWActiveRecording pActiveRecording)
 		{
 			_ProxyGWEvents_onRecordingDataChangedEventHandler onRecordingDataChangedDelegate = this.m_onRecordingDataChangedDelegate;
 			if (onRecordingDataChangedDelegate != null)
 			{
-				onRecordingDataChangedDelegate(a, b);
+				onRecordingDataChangedDelegate(eFlags, pActiveRecording);
 				return;
 			}
 		}
 
-		public void onActiveMasterDataChanged(ActiveMasterProperty a, IProxyGWActiveMaster b)
+		public void onActiveMasterDataChanged(ActiveMasterProperty eFlags, IProxyGWActiveMaster pActiveMaster)
 		{
 			_ProxyGWEvents_onActiveMasterDataChangedEventHandler onActiveMasterDataChangedDelegate = this.m_onActiveMasterDataChangedDelegate;
 			if (onActiveMasterDataChangedDelegate != null)
 			{
-				onActiveMasterDataChangedDelegate(a, b);
+				onActiveMasterDataChangedDelegate(eFlags, pActiveMaster);
 				return;
 			}
 		}
 
-		public void onActiveClientDataChanged(ActiveClientProperty a, IProxyGWClientConnection b)
+		public void onActiveClientDataChanged(ActiveClientProperty eFlags, IProxyGWClientConnection pClient)
 		{
 			_ProxyGWEvents_onActiveClientDataChangedEventHandler onActiveClientDataChangedDelegate = this.m_onActiveClientDataChangedDelegate;
 			if (onActiveClientDataChangedDelegate != null)
 			{
-				onActiveClientDataChangedDelegate(a, b);
+				onActiveClientDataChangedDelegate(eFlags, pClient);
 				return;
 			}
 		}
 
-		public void onLicenseDataChanged(LicenseProperty a, IProxyLicense b)
+		public void onLicenseDataChanged(LicenseProperty eFlags, IProxyLicense pLicense)
 		{
 			_ProxyGWEvents_onLicenseDataChangedEventHandler onLicenseDataChangedDelegate = this.m_onLicenseDataChangedDelegate;
 			if (onLicenseDataChangedDelegate != null)
 			{
-				onLicenseDataChangedDelegate(a, b);
+				onLicenseDataChangedDelegate(eFlags, pLicense);
 				return;
 			}
 		}
@@ -313,42 +313,42 @@ namespace ProxyGWLib
 		/// Takes the second pollschedule interface, IProxyGWPollSchedule2. The delegate signature
 		/// has to match it.
 		/// </summary>
-		public void onPollScheduleDataChanged(PollScheduleProperty a, IProxyGWPollSchedule2 b)
+		public void onPollScheduleDataChanged(PollScheduleProperty eFlags, IProxyGWPollSchedule2 pPollSchedule2)
 		{
 			_ProxyGWEvents_onPollScheduleDataChangedEventHandler onPollScheduleDataChangedDelegate = this.m_onPollScheduleDataChangedDelegate;
 			if (onPollScheduleDataChangedDelegate != null)
 			{
-				onPollScheduleDataChangedDelegate(a, b);
+				onPollScheduleDataChangedDelegate(eFlags, pPollSchedule2);
 				return;
 			}
 		}
 
-		public void onGroupDataChanged(GroupProperty a, IProxyGWGroup b)
+		public void onGroupDataChanged(GroupProperty eFlags, IProxyGWGroup pGroup)
 		{
 			_ProxyGWEvents_onGroupDataChangedEventHandler onGroupDataChangedDelegate = this.m_onGroupDataChangedDelegate;
 			if (onGroupDataChangedDelegate != null)
 			{
-				onGroupDataChangedDelegate(a, b);
+				onGroupDataChangedDelegate(eFlags, pGroup);
 				return;
 			}
 		}
 
-		public void onActiveHostDataChanged(ActiveHostProperty a, IProxyGWActiveHost b)
+		public void onActiveHostDataChanged(ActiveHostProperty eFlags, IProxyGWActiveHost pActiveHost)
 		{
 			_ProxyGWEvents_onActiveHostDataChangedEventHandler onActiveHostDataChangedDelegate = this.m_onActiveHostDataChangedDelegate;
 			if (onActiveHostDataChangedDelegate != null)
 			{
-				onActiveHostDataChangedDelegate(a, b);
+				onActiveHostDataChangedDelegate(eFlags, pActiveHost);
 				return;
 			}
 		}
 
-		public void onProtocolDataChanged(ProtocolProperty a, IProxyProtocolDescriptor b)
+		public void onProtocolDataChanged(ProtocolProperty eFlags, IProxyProtocolDescriptor pProtocol)
 		{
 			_ProxyGWEvents_onProtocolDataChangedEventHandler onProtocolDataChangedDelegate = this.m_onProtocolDataChangedDelegate;
 			if (onProtocolDataChangedDelegate != null)
 			{
-				onProtocolDataChangedDelegate(a, b);
+				onProtocolDataChangedDelegate(eFlags, pProtocol);
 				return;
 			}
 		}
@@ -357,12 +357,12 @@ namespace ProxyGWLib
 		/// Takes the second settings interface, IProxyGWSettings2. The delegate signature has to
 		/// match it.
 		/// </summary>
-		public void onSettingsDataChanged(SettingsProperty a, IProxyGWSettings2 b)
+		public void onSettingsDataChanged(SettingsProperty eFlags, IProxyGWSettings2 pSettings2)
 		{
 			_ProxyGWEvents_onSettingsDataChangedEventHandler onSettingsDataChangedDelegate = this.m_onSettingsDataChangedDelegate;
 			if (onSettingsDataChangedDelegate != null)
 			{
-				onSettingsDataChangedDelegate(a, b);
+				onSettingsDataChangedDelegate(eFlags, pSettings2);
 				return;
 			}
 		}
@@ -371,22 +371,22 @@ namespace ProxyGWLib
 		/// Has the same parameter types as the host, user and unmanaged-host notifications but its
 		/// own delegate field, so a handler set on one of them never receives the others.
 		/// </summary>
-		public void onWorkstationDataChanged(HostProperty a, IProxyGWHost b)
+		public void onWorkstationDataChanged(HostProperty eFlags, IProxyGWHost pHost)
 		{
 			_ProxyGWEvents_onWorkstationDataChangedEventHandler onWorkstationDataChangedDelegate = this.m_onWorkstationDataChangedDelegate;
 			if (onWorkstationDataChangedDelegate != null)
 			{
-				onWorkstationDataChangedDelegate(a, b);
+				onWorkstationDataChangedDelegate(eFlags, pHost);
 				return;
 			}
 		}
 
-		public void onUserDataChanged(HostProperty a, IProxyGWHost b)
+		public void onUserDataChanged(HostProperty eFlags, IProxyGWHost pHost)
 		{
 			_ProxyGWEvents_onUserDataChangedEventHandler onUserDataChangedDelegate = this.m_onUserDataChangedDelegate;
 			if (onUserDataChangedDelegate != null)
 			{
-				onUserDataChangedDelegate(a, b);
+				onUserDataChangedDelegate(eFlags, pHost);
 				return;
 			}
 		}
@@ -395,52 +395,52 @@ namespace ProxyGWLib
 		/// The only change notification with two objects. The group and the host are forwarded in
 		/// the order the gateway sends them.
 		/// </summary>
-		public void onGroupMembershipChanged(GroupMembershipProperty a, IProxyGWGroup b, IProxyGWHost c)
+		public void onGroupMembershipChanged(GroupMembershipProperty eFlags, IProxyGWGroup pGroup, IProxyGWHost pHost)
 		{
 			_ProxyGWEvents_onGroupMembershipChangedEventHandler onGroupMembershipChangedDelegate = this.m_onGroupMembershipChangedDelegate;
 			if (onGroupMembershipChangedDelegate != null)
 			{
-				onGroupMembershipChangedDelegate(a, b, c);
+				onGroupMembershipChangedDelegate(eFlags, pGroup, pHost);
 				return;
 			}
 		}
 
-		public void onUnmanagedHostDataChanged(HostProperty a, IProxyGWHost b)
+		public void onUnmanagedHostDataChanged(HostProperty eFlags, IProxyGWHost pHost)
 		{
 			_ProxyGWEvents_onUnmanagedHostDataChangedEventHandler onUnmanagedHostDataChangedDelegate = this.m_onUnmanagedHostDataChangedDelegate;
 			if (onUnmanagedHostDataChangedDelegate != null)
 			{
-				onUnmanagedHostDataChangedDelegate(a, b);
+				onUnmanagedHostDataChangedDelegate(eFlags, pHost);
 				return;
 			}
 		}
 
-		public void onUnmanagedWorkstationDataChanged(HostProperty a, IProxyGWHost b)
+		public void onUnmanagedWorkstationDataChanged(HostProperty eFlags, IProxyGWHost pHost)
 		{
 			_ProxyGWEvents_onUnmanagedWorkstationDataChangedEventHandler onUnmanagedWorkstationDataChangedDelegate = this.m_onUnmanagedWorkstationDataChangedDelegate;
 			if (onUnmanagedWorkstationDataChangedDelegate != null)
 			{
-				onUnmanagedWorkstationDataChangedDelegate(a, b);
+				onUnmanagedWorkstationDataChangedDelegate(eFlags, pHost);
 				return;
 			}
 		}
 
-		public void onUnmanagedUserDataChanged(HostProperty a, IProxyGWHost b)
+		public void onUnmanagedUserDataChanged(HostProperty eFlags, IProxyGWHost pHost)
 		{
 			_ProxyGWEvents_onUnmanagedUserDataChangedEventHandler onUnmanagedUserDataChangedDelegate = this.m_onUnmanagedUserDataChangedDelegate;
 			if (onUnmanagedUserDataChangedDelegate != null)
 			{
-				onUnmanagedUserDataChangedDelegate(a, b);
+				onUnmanagedUserDataChangedDelegate(eFlags, pHost);
 				return;
 			}
 		}
 
-		public void onActiveHostCtrlDataChanged(ActiveHostCtrlConnectionProperty a, IProxyGWHostCtrlConnection b)
+		public void onActiveHostCtrlDataChanged(ActiveHostCtrlConnectionProperty eFlags, IProxyGWHostCtrlConnection pHostCtrlConnection)
 		{
 			_ProxyGWEvents_onActiveHostCtrlDataChangedEventHandler onActiveHostCtrlDataChangedDelegate = this.m_onActiveHostCtrlDataChangedDelegate;
 			if (onActiveHostCtrlDataChangedDelegate != null)
 			{
-				onActiveHostCtrlDataChangedDelegate(a, b);
+				onActiveHostCtrlDataChangedDelegate(eFlags, pHostCtrlConnection);
 				return;
 			}
 		}
@@ -449,22 +449,22 @@ namespace ProxyGWLib
 		/// ActiveUserProperties and HostGroupingRuleProperties use a plural name, unlike the other
 		/// property types; they are forwarded in the same way.
 		/// </summary>
-		public void onActiveConcurrentUserDataChanged(ActiveUserProperties a, IProxyGWActiveConcurrentUser b)
+		public void onActiveConcurrentUserDataChanged(ActiveUserProperties eFlags, IProxyGWActiveConcurrentUser pActiveConcurrentUser)
 		{
 			_ProxyGWEvents_onActiveConcurrentUserDataChangedEventHandler onActiveConcurrentUserDataChangedDelegate = this.m_onActiveConcurrentUserDataChangedDelegate;
 			if (onActiveConcurrentUserDataChangedDelegate != null)
 			{
-				onActiveConcurrentUserDataChangedDelegate(a, b);
+				onActiveConcurrentUserDataChangedDelegate(eFlags, pActiveConcurrentUser);
 				return;
 			}
 		}
 
-		public void onHostGroupingRuleDataChanged(HostGroupingRuleProperties a, IProxyGWHostGroupingRule b)
+		public void onHostGroupingRuleDataChanged(HostGroupingRuleProperties eFlags, IProxyGWHostGroupingRule pHostGroupingRule)
 		{
 			_ProxyGWEvents_onHostGroupingRuleDataChangedEventHandler onHostGroupingRuleDataChangedDelegate = this.m_onHostGroupingRuleDataChangedDelegate;
 			if (onHostGroupingRuleDataChangedDelegate != null)
 			{
-				onHostGroupingRuleDataChangedDelegate(a, b);
+				onHostGroupingRuleDataChangedDelegate(eFlags, pHostGroupingRule);
 				return;
 			}
 		}

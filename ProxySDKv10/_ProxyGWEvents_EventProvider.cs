@@ -58,10 +58,8 @@ namespace ProxySDKv10
 
         private void Init()
         {
-            IConnectionPoint ppCP;
-            Guid gUID = new Guid("F6323336-2910-11E2-A0AC-005056C00008");
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            Guid iid = new Guid("F6323336-2910-11E2-A0AC-005056C00008");
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -77,9 +75,7 @@ namespace ProxySDKv10
                     this.Init();
                 }
                 _ProxyGWEvents_SinkHelper helper = new _ProxyGWEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 setHandler(helper);
                 this.m_aEventSinkHelpers.Add(helper);
             }

@@ -63,167 +63,167 @@ namespace ProxySDKv10
             }
         }
 
-        public void onConnectFailed(int a)
+        public void onConnectFailed(int hr)
         {
             if (this.m_onConnectFailedDelegate != null)
             {
-                this.m_onConnectFailedDelegate(a);
+                this.m_onConnectFailedDelegate(hr);
                 return;
             }
         }
 
-        public void onDisconnect(int a)
+        public void onDisconnect(int hrResult)
         {
             if (this.m_onDisconnectDelegate != null)
             {
-                this.m_onDisconnectDelegate(a);
+                this.m_onDisconnectDelegate(hrResult);
                 return;
             }
         }
 
         /// <summary>
-        /// The three values are forwarded in the order a, b, c. A handler must take them as string,
+        /// The three values are forwarded in the order received. A handler must take them as string,
         /// int, string to match.
         /// </summary>
-        public void onIPCData(string a, int b, string c)
+        public void onIPCData(string bstrClientKey, int nID, string bstrData)
         {
             if (this.m_onIPCDataDelegate != null)
             {
-                this.m_onIPCDataDelegate(a, b, c);
+                this.m_onIPCDataDelegate(bstrClientKey, nID, bstrData);
                 return;
             }
         }
 
-        public void onExchangeIDs(string a)
+        public void onExchangeIDs(string bstrControlID)
         {
             if (this.m_onExchangeIDsDelegate != null)
             {
-                this.m_onExchangeIDsDelegate(a);
+                this.m_onExchangeIDsDelegate(bstrControlID);
                 return;
             }
         }
 
-        public void onConnectProgress(int a)
+        public void onConnectProgress(int nProgress)
         {
             if (this.m_onConnectProgressDelegate != null)
             {
-                this.m_onConnectProgressDelegate(a);
+                this.m_onConnectProgressDelegate(nProgress);
                 return;
             }
         }
 
         /// <summary>
-        /// The host object b is handed over as received, with no copying or validation. Each
+        /// The host object is handed over as received, with no copying or validation. Each
         /// handler gets the same reference the component sent.
         /// </summary>
-        public void onHostDataChanged(HostProperty a, IProxyGWHost b)
+        public void onHostDataChanged(HostProperty eFlags, IProxyGWHost pHost)
         {
             if (this.m_onHostDataChangedDelegate != null)
             {
-                this.m_onHostDataChangedDelegate(a, b);
+                this.m_onHostDataChangedDelegate(eFlags, pHost);
                 return;
             }
         }
 
-        public void onSessionDataChanged(SessionProperty a, IProxyGWSession b)
+        public void onSessionDataChanged(SessionProperty eFlags, IProxyGWSession pSession)
         {
             if (this.m_onSessionDataChangedDelegate != null)
             {
-                this.m_onSessionDataChangedDelegate(a, b);
+                this.m_onSessionDataChangedDelegate(eFlags, pSession);
                 return;
             }
         }
 
-        public void onRecordingDataChanged(ActiveRecordingProperty a, IProxyGWActiveRecording b)
+        public void onRecordingDataChanged(ActiveRecordingProperty eFlags, IProxyGWActiveRecording pActiveRecording)
         {
             if (this.m_onRecordingDataChangedDelegate != null)
             {
-                this.m_onRecordingDataChangedDelegate(a, b);
+                this.m_onRecordingDataChangedDelegate(eFlags, pActiveRecording);
                 return;
             }
         }
 
-        public void onActiveMasterDataChanged(ActiveMasterProperty a, IProxyGWActiveMaster b)
+        public void onActiveMasterDataChanged(ActiveMasterProperty eFlags, IProxyGWActiveMaster pActiveMaster)
         {
             if (this.m_onActiveMasterDataChangedDelegate != null)
             {
-                this.m_onActiveMasterDataChangedDelegate(a, b);
+                this.m_onActiveMasterDataChangedDelegate(eFlags, pActiveMaster);
                 return;
             }
         }
 
-        public void onActiveClientDataChanged(ActiveClientProperty a, IProxyGWActiveClient b)
+        public void onActiveClientDataChanged(ActiveClientProperty eFlags, IProxyGWActiveClient pClient)
         {
             if (this.m_onActiveClientDataChangedDelegate != null)
             {
-                this.m_onActiveClientDataChangedDelegate(a, b);
+                this.m_onActiveClientDataChangedDelegate(eFlags, pClient);
                 return;
             }
         }
 
-        public void onLicenseDataChanged(LicenseProperty a, IProxyLicense b)
+        public void onLicenseDataChanged(LicenseProperty eFlags, IProxyLicense pLicense)
         {
             if (this.m_onLicenseDataChangedDelegate != null)
             {
-                this.m_onLicenseDataChangedDelegate(a, b);
+                this.m_onLicenseDataChangedDelegate(eFlags, pLicense);
                 return;
             }
         }
 
-        public void onPollScheduleDataChanged(PollScheduleProperty a, IProxyGWPollSchedule b)
+        public void onPollScheduleDataChanged(PollScheduleProperty eFlags, IProxyGWPollSchedule pPollSchedule)
         {
             if (this.m_onPollScheduleDataChangedDelegate != null)
             {
-                this.m_onPollScheduleDataChangedDelegate(a, b);
+                this.m_onPollScheduleDataChangedDelegate(eFlags, pPollSchedule);
                 return;
             }
         }
 
-        public void onGroupDataChanged(GroupProperty a, IProxyGWGroup b)
+        public void onGroupDataChanged(GroupProperty eFlags, IProxyGWGroup pGroup)
         {
             if (this.m_onGroupDataChangedDelegate != null)
             {
-                this.m_onGroupDataChangedDelegate(a, b);
+                this.m_onGroupDataChangedDelegate(eFlags, pGroup);
                 return;
             }
         }
 
-        public void onActiveHostDataChanged(ActiveHostProperty a, IProxyGWActiveHost b)
+        public void onActiveHostDataChanged(ActiveHostProperty eFlags, IProxyGWActiveHost pActiveHost)
         {
             if (this.m_onActiveHostDataChangedDelegate != null)
             {
-                this.m_onActiveHostDataChangedDelegate(a, b);
+                this.m_onActiveHostDataChangedDelegate(eFlags, pActiveHost);
                 return;
             }
         }
 
-        public void onProtocolDataChanged(ProtocolProperty a, IProxyProtocolDescriptor b)
+        public void onProtocolDataChanged(ProtocolProperty eFlags, IProxyProtocolDescriptor pProtocol)
         {
             if (this.m_onProtocolDataChangedDelegate != null)
             {
-                this.m_onProtocolDataChangedDelegate(a, b);
+                this.m_onProtocolDataChangedDelegate(eFlags, pProtocol);
                 return;
             }
         }
 
-        public void onSettingsDataChanged(SettingsProperty a, IProxyGWSettings b)
+        public void onSettingsDataChanged(SettingsProperty eFlags, IProxyGWSettings pSettings)
         {
             if (this.m_onSettingsDataChangedDelegate != null)
             {
-                this.m_onSettingsDataChangedDelegate(a, b);
+                this.m_onSettingsDataChangedDelegate(eFlags, pSettings);
                 return;
             }
         }
 
         /// <summary>
-        /// This is the only object event with three arguments. Both the group b and the host c are
+        /// This is the only object event with three arguments. Both the group and the host are
         /// forwarded, so a handler can see which host's membership changed in which group.
         /// </summary>
-        public void onGroupMembershipChanged(GroupMembershipProperty a, IProxyGWGroup b, IProxyGWHost c)
+        public void onGroupMembershipChanged(GroupMembershipProperty eFlags, IProxyGWGroup pGroup, IProxyGWHost pHost)
         {
             if (this.m_onGroupMembershipChangedDelegate != null)
             {
-                this.m_onGroupMembershipChangedDelegate(a, b, c);
+                this.m_onGroupMembershipChangedDelegate(eFlags, pGroup, pHost);
                 return;
             }
         }
@@ -233,20 +233,20 @@ namespace ProxySDKv10
         /// A handler registered for managed host changes is therefore never invoked for unmanaged
         /// ones, and the reverse holds too.
         /// </summary>
-        public void onUnmanagedHostDataChanged(HostProperty a, IProxyGWHost b)
+        public void onUnmanagedHostDataChanged(HostProperty eFlags, IProxyGWHost pHost)
         {
             if (this.m_onUnmanagedHostDataChangedDelegate != null)
             {
-                this.m_onUnmanagedHostDataChangedDelegate(a, b);
+                this.m_onUnmanagedHostDataChangedDelegate(eFlags, pHost);
                 return;
             }
         }
 
-        public void onActiveHostCtrlDataChanged(ActiveHostCtrlConnectionProperty a, IProxyGWHostCtrlConnection b)
+        public void onActiveHostCtrlDataChanged(ActiveHostCtrlConnectionProperty eFlags, IProxyGWHostCtrlConnection pHostCtrlConnection)
         {
             if (this.m_onActiveHostCtrlDataChangedDelegate != null)
             {
-                this.m_onActiveHostCtrlDataChangedDelegate(a, b);
+                this.m_onActiveHostCtrlDataChangedDelegate(eFlags, pHostCtrlConnection);
                 return;
             }
         }
@@ -255,38 +255,38 @@ namespace ProxySDKv10
         /// The property argument is of type ActiveUserProperties, plural, unlike most events here.
         /// A handler's signature must use that exact type.
         /// </summary>
-        public void onActiveConcurrentUserDataChanged(ActiveUserProperties a, IProxyGWActiveConcurrentUser b)
+        public void onActiveConcurrentUserDataChanged(ActiveUserProperties eFlags, IProxyGWActiveConcurrentUser pActiveConcurrentUser)
         {
             if (this.m_onActiveConcurrentUserDataChangedDelegate != null)
             {
-                this.m_onActiveConcurrentUserDataChangedDelegate(a, b);
+                this.m_onActiveConcurrentUserDataChangedDelegate(eFlags, pActiveConcurrentUser);
                 return;
             }
         }
 
-        public void onHostGroupingRuleDataChanged(HostGroupingRuleProperties a, IProxyGWHostGroupingRule b)
+        public void onHostGroupingRuleDataChanged(HostGroupingRuleProperties eFlags, IProxyGWHostGroupingRule pHostGroupingRule)
         {
             if (this.m_onHostGroupingRuleDataChangedDelegate != null)
             {
-                this.m_onHostGroupingRuleDataChangedDelegate(a, b);
+                this.m_onHostGroupingRuleDataChangedDelegate(eFlags, pHostGroupingRule);
                 return;
             }
         }
 
-        public void onAccountDataChanged(AccountProperties a, IProxyGWAccount b)
+        public void onAccountDataChanged(AccountProperties eFlags, IProxyGWAccount pAccount)
         {
             if (this.m_onAccountDataChangedDelegate != null)
             {
-                this.m_onAccountDataChangedDelegate(a, b);
+                this.m_onAccountDataChangedDelegate(eFlags, pAccount);
                 return;
             }
         }
 
-        public void onGatewayReportDataChanged(GatewayReportProperty a, IProxyGWGatewayReport b)
+        public void onGatewayReportDataChanged(GatewayReportProperty eFlags, IProxyGWGatewayReport pReport)
         {
             if (this.m_onGatewayReportDataChangedDelegate != null)
             {
-                this.m_onGatewayReportDataChangedDelegate(a, b);
+                this.m_onGatewayReportDataChangedDelegate(eFlags, pReport);
                 return;
             }
         }
@@ -295,20 +295,20 @@ namespace ProxySDKv10
         /// The first argument is an AnyCollectionProperty rather than an event-specific property
         /// enum. It is passed through untouched.
         /// </summary>
-        public void onAuditEvent(AnyCollectionProperty a, IProxyGWAuditEvent b)
+        public void onAuditEvent(AnyCollectionProperty eFlags, IProxyGWAuditEvent pEvent)
         {
             if (this.m_onAuditEventDelegate != null)
             {
-                this.m_onAuditEventDelegate(a, b);
+                this.m_onAuditEventDelegate(eFlags, pEvent);
                 return;
             }
         }
 
-        public void onSubscriptionDataChanged(SubscriptionProperty a, IProxyGWSubscription b)
+        public void onSubscriptionDataChanged(SubscriptionProperty eFlags, IProxyGWSubscription pSubscription)
         {
             if (this.m_onSubscriptionDataChangedDelegate != null)
             {
-                this.m_onSubscriptionDataChangedDelegate(a, b);
+                this.m_onSubscriptionDataChangedDelegate(eFlags, pSubscription);
                 return;
             }
         }
