@@ -19,7 +19,7 @@ namespace ProxyGWLib
 		/// The two top bits are kept apart from the property bits for the added and deleted
 		/// markers, so property bits must stay below 0x40000000.
 		/// </summary>
-		activeclientpropAdded			= unchecked((int)0x40000000),
+		activeclientpropAdded			= 0x40000000,
 		/// <summary>
 		/// 0x80000000 does not fit in a positive int, so unchecked wraps it to int.MinValue; tests
 		/// against this value must use a bitwise AND, not a sign or range check.
@@ -54,7 +54,7 @@ namespace ProxyGWLib
                        + controlpropIsControl
                        + controlpropIsInbound
                        + controlpropStatus,
-		controlAdded			= unchecked((int)0x40000000),
+		controlAdded			= 0x40000000,
 		controlDeleted			= unchecked((int)0x80000000),
 	};
 
@@ -66,7 +66,7 @@ namespace ProxyGWLib
 		/// With only one property, All equals that single bit, 0x1.
 		/// </summary>
 		activehostpropAll = activehostpropInputControl,
-		activehostpropAdded				= unchecked((int)0x40000000),
+		activehostpropAdded				= 0x40000000,
 		activehostpropDeleted			= unchecked((int)0x80000000),
 	};
 
@@ -79,7 +79,7 @@ namespace ProxyGWLib
 		activemasterpropAll = activemasterpropInputControl
 							+ activemasterpropHostChanged
 							+ activemasterpropSessionChanged,
-		activemasterpropAdded			= unchecked((int)0x40000000),
+		activemasterpropAdded			= 0x40000000,
 		activemasterpropDeleted			= unchecked((int)0x80000000),
 	};
 
@@ -101,7 +101,7 @@ namespace ProxyGWLib
 							   + activerecordingpropHostKey
 							   + activerecordingpropSessionKey,
 
-		activerecordingpropAdded		= unchecked((int)0x40000000),
+		activerecordingpropAdded		= 0x40000000,
 		activerecordingpropDeleted		= unchecked((int)0x80000000),
 	};
 
@@ -121,7 +121,7 @@ namespace ProxyGWLib
 						+ activeuserpropClientConnectionIDs
 						+ activeuserpropActiveMasterIDs
 						+ activeuserpropActiveMasterLicensedIDs,
-		activeuserpropAdded				= unchecked((int)0x40000000),
+		activeuserpropAdded				= 0x40000000,
 		activeuserpropDeleted			= unchecked((int)0x80000000),
 	};
 
@@ -132,7 +132,7 @@ namespace ProxyGWLib
 		/// Only the added and deleted markers, matching the high bits every property enum above
 		/// uses, so they can be read from any of those enums.
 		/// </summary>
-		collectionpropAdded				= unchecked((int)0x40000000),
+		collectionpropAdded				= 0x40000000,
 		collectionpropDeleted			= unchecked((int)0x80000000),
 	};
 
@@ -435,7 +435,7 @@ namespace ProxyGWLib
 		/// </summary>
 		groupmembershippropAll			= 0,
 		groupmembershippropRefresh		= 0x20000000,
-		groupmembershippropAdded		= unchecked((int)0x40000000),
+		groupmembershippropAdded		= 0x40000000,
 		groupmembershippropDeleted		= unchecked((int)0x80000000),
 	};
 
@@ -454,7 +454,7 @@ namespace ProxyGWLib
 					 + grouppropGroupSecurity
 					 + grouppropHostSecurity
 					 + grouppropSessionSecurity,
-		grouppropAdded					= unchecked((int)0x40000000),
+		grouppropAdded					= 0x40000000,
 		grouppropDeleted				= unchecked((int)0x80000000),
 	};
 
@@ -531,7 +531,7 @@ namespace ProxyGWLib
 		groupingpropAll = groupingpropRuleType
 						+ groupingpropContent
 						+ groupingpropGroup,
-		groupingpropAdded				= unchecked((int)0x40000000),
+		groupingpropAdded				= 0x40000000,
 		/// <summary>
 		/// Misspelled name, with "ropDeleted" in place of "propDeleted"; callers must use it as
 		/// spelled.
@@ -618,7 +618,7 @@ namespace ProxyGWLib
 		hostpropAll = v800_hostpropAll
 					+ propMachineName,
 
-		hostpropAdded			= unchecked((int)0x40000000),
+		hostpropAdded			= 0x40000000,
 		hostpropDeleted			= unchecked((int)0x80000000),
 	};
 

@@ -1,11 +1,9 @@
 namespace ProxyGWLib
 {
-using System.Runtime.InteropServices;
-
 
 // IProxyGW6 is a COM import: the runtime binds every call through the vtable, so member order,
-// DispIds and signatures must stay as declared or calls land on the wrong slot. The TypeLibType attribute
-// holds the flags copied from the type library and should only change together with it.
+// DispIds and signatures must stay as declared or calls land on the wrong slot. The TypeLibType
+// attribute holds the flags copied from the type library and should only change together with it.
 [System.Runtime.InteropServices.ComImport]
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.Guid("D1290C81-156A-11D4-8356-00105A6BC646")]

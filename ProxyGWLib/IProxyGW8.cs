@@ -1,5 +1,4 @@
 namespace ProxyGWLib {
-    using System;
     using System.Runtime.InteropServices;
     
     

@@ -3,11 +3,9 @@ namespace ProxyGWLib
   using System;
   using System.Runtime.InteropServices;
   using System.Reflection;
-  using System.Reflection.Emit;
   using System.Collections;
   using System.Security.Permissions;
   using System.Runtime.CompilerServices;
-  using Microsoft.Win32;
 
     /// <summary>
     /// Dual, dispatchable and non-extensible: callers may bind by DISPID or by vtable, so member

@@ -1,6 +1,5 @@
 namespace ProxyGWLib
 {
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     /// <summary>

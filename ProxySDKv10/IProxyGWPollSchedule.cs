@@ -7,7 +7,6 @@ namespace ProxySDKv10
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
     
     /// <summary>
     /// Dual interface: callers can bind early through the vtable or late through IDispatch, so

@@ -1,6 +1,5 @@
 namespace ProxySDKv10
 {
-	using System.Net.Sockets;
 	using System.Runtime.InteropServices;
 
 	using System;
