@@ -58,14 +58,12 @@ namespace PRXRP9Lib
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tmp=null;
 			// The Guid(byte[]) constructor reads these bytes in its own field order. Changing any
 			// byte makes the container look up a different interface.
-			System.Guid tmpguid=new System.Guid(new byte[]{48, 13 , 41 , 209 , 106 , 21 , 212 , 17 , 131 , 86 , 0 , 16 , 90 , 107 , 198 , 70 }); //D1290D30-156A-11D4-8356-00105A6BC646
+			System.Guid iid=new System.Guid(new byte[]{48, 13 , 41 , 209 , 106 , 21 , 212 , 17 , 131 , 86 , 0 , 16 , 90 , 107 , 198 , 70 }); //D1290D30-156A-11D4-8356-00105A6BC646
 			// If the lookup fails it throws before either field is assigned. m_ConnectionPoint
 			// then stays null, and the next add calls Init again.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out tmp);
-			m_ConnectionPoint=(System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers=new ArrayList();
 		}
 
@@ -87,11 +85,9 @@ namespace PRXRP9Lib
 					Init();
 				}
 				_ProxyRemotePrintingEvents_v9_SinkHelper sinkHelper = new _ProxyRemotePrintingEvents_v9_SinkHelper();
-				int cookie=0;
 				// Advise runs before the list add. If it throws, no helper is stored and nothing
 				// is left to unadvise. The cookie is kept because Unadvise needs it.
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				// An event that arrives between Advise and this assignment is dropped by the
 				// helper's null check.
 				sinkHelper.m_onConnectSucceededDelegate = handler;
@@ -163,9 +159,7 @@ namespace PRXRP9Lib
 					Init();
 				}
 				_ProxyRemotePrintingEvents_v9_SinkHelper sinkHelper = new _ProxyRemotePrintingEvents_v9_SinkHelper();
-				int cookie=0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_onConnectFailedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -227,9 +221,7 @@ namespace PRXRP9Lib
 					Init();
 				}
 				_ProxyRemotePrintingEvents_v9_SinkHelper sinkHelper = new _ProxyRemotePrintingEvents_v9_SinkHelper();
-				int cookie=0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_onDisconnectDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -290,9 +282,7 @@ namespace PRXRP9Lib
 					Init();
 				}
 				_ProxyRemotePrintingEvents_v9_SinkHelper sinkHelper = new _ProxyRemotePrintingEvents_v9_SinkHelper();
-				int cookie=0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_onTransportErrorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -353,9 +343,7 @@ namespace PRXRP9Lib
 					Init();
 				}
 				_ProxyRemotePrintingEvents_v9_SinkHelper sinkHelper = new _ProxyRemotePrintingEvents_v9_SinkHelper();
-				int cookie=0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_onConnectProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -416,9 +404,7 @@ namespace PRXRP9Lib
 					Init();
 				}
 				_ProxyRemotePrintingEvents_v9_SinkHelper sinkHelper = new _ProxyRemotePrintingEvents_v9_SinkHelper();
-				int cookie=0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_onCancelDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}

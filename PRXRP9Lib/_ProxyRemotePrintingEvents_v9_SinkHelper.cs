@@ -66,12 +66,12 @@ namespace PRXRP9Lib
 		///		<para>onConnectFailed raised event implementation on behalf of ProxyRemotePrinting_v9 component.</para>
 		///		<para>&lt;<b>Description </b>&gt;  Fired if connection to the remote printer or spooler fails. </para>
 		/// </summary>
-		public void  onConnectFailed(int a)
+		public void  onConnectFailed(int hr)
 		{
 			// The same null check applies here: only the helper made for onConnectFailed forwards
-			// a to its handler.
+			// hr to its handler.
 			if(m_onConnectFailedDelegate!=null)
-				m_onConnectFailedDelegate(a);
+				m_onConnectFailedDelegate(hr);
 		}
 
 
@@ -90,11 +90,11 @@ namespace PRXRP9Lib
 		///		<para>onTransportError raised event implementation on behalf of ProxyRemotePrinting_v9 component.</para>
 		///		<para>&lt;<b>Description </b>&gt;  Fired when the component has encountered an error while performing transport operations.</para>
 		/// </summary>
-		public void  onTransportError(int a,string b)
+		public void  onTransportError(int nID,string strMessage)
 		{
-			// Only the helper made for onTransportError passes a and b on, in that order.
+			// Only the helper made for onTransportError passes nID and strMessage on, in that order.
 			if(m_onTransportErrorDelegate!=null)
-				m_onTransportErrorDelegate(a,b);
+				m_onTransportErrorDelegate(nID,strMessage);
 		}
 
 
@@ -102,10 +102,10 @@ namespace PRXRP9Lib
 		///		<para>onConnectProgress raised event implementation on behalf of ProxyRemotePrinting_v9 component.</para>
 		///		<para>&lt;<b>Description </b>&gt;  Fired during the connection process while connecting to a remote printer or spooler. </para>
 		/// </summary>
-		public void  onConnectProgress(int a)
+		public void  onConnectProgress(int nProgress)
 		{
 			if(m_onConnectProgressDelegate!=null)
-				m_onConnectProgressDelegate(a);
+				m_onConnectProgressDelegate(nProgress);
 		}
 
 
