@@ -332,7 +332,6 @@ namespace PRXHALib
         private void Init()
         {
             // Init runs only while m_ConnectionPoint is null, under the caller's lock.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // The IID of the event interface whose connection point is requested. The Guid
             // byte-array constructor needs exactly 16 bytes.
             System.Guid tmpIID = new System.Guid(new byte[] {
@@ -354,8 +353,7 @@ namespace PRXHALib
                     70});
             // The lookup waits for the first subscription instead of running in the constructor.
             // If it throws, m_ConnectionPoint stays null and the next add tries again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = tmpConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
             // A fresh list for each connection point. The last removal nulls both together, and
             // Init is the only place that recreates them.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -381,12 +379,10 @@ namespace PRXHALib
                 // twice makes two sinks with two cookies, and the handler then runs twice per
                 // event.
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
                 // If Advise throws, the sink is never stored or given a cookie. The finally block
-                // still releases the lock.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                // The cookie is what Unadvise needs later to detach this exact sink.
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                // still releases the lock. The cookie is what Unadvise needs later to detach this
+                // exact sink.
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // The handler is assigned only after Advise returns. An event fired in that gap
                 // finds a null delegate in the sink and is dropped by its null check.
                 tmpSinkHelper.m_onConnectSucceededDelegate = handler;
@@ -469,9 +465,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only the connect-failed delegate is set, so this sink reacts to onConnectFailed
                 // alone.
                 tmpSinkHelper.m_onConnectFailedDelegate = handler;
@@ -536,9 +530,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This sink answers onDisconnect only.
                 tmpSinkHelper.m_onDisconnectDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -601,9 +593,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // The sink's only delegate; every other callback reaching it returns at once.
                 tmpSinkHelper.m_onSettingsChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -667,9 +657,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This sink forwards onExchangeIDs and nothing else.
                 tmpSinkHelper.m_onExchangeIDsDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -732,9 +720,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This sink forwards onStatusChanged and nothing else.
                 tmpSinkHelper.m_onStatusChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -797,9 +783,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This sink forwards onTransportError and nothing else.
                 tmpSinkHelper.m_onTransportErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -863,9 +847,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This sink forwards onConnectProgress and nothing else.
                 tmpSinkHelper.m_onConnectProgressDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -929,9 +911,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This sink forwards onCtrlConnectionChanged and nothing else.
                 tmpSinkHelper.m_onCtrlConnectionChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -995,9 +975,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This sink forwards onTestGatewayConnectionReport and nothing else.
                 tmpSinkHelper.m_onTestGatewayConnectionReportDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -1060,9 +1038,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This sink forwards onHostStatusReportProgress and nothing else.
                 tmpSinkHelper.m_onHostStatusReportProgressDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -1125,9 +1101,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This sink forwards onChatTextToClient and nothing else.
                 tmpSinkHelper.m_onChatTextToClientDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -1190,9 +1164,7 @@ namespace PRXHALib
                     this.Init();
                 }
                 _ProxyHAEvents_SinkHelper tmpSinkHelper = new _ProxyHAEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This sink forwards onActiveHostConnectionChanged and nothing else.
                 tmpSinkHelper.m_onActiveHostConnectionChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
