@@ -697,7 +697,7 @@ namespace PRXHALib
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		ProxyPalimpsest7 getHostDiagnostics();
+		IProxyDiagnostics getHostDiagnostics();
 	}
 
 	/// <summary>
@@ -820,7 +820,7 @@ namespace PRXHALib
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		ProxyPalimpsest7 getHostDiagnostics();
+		IProxyDiagnostics getHostDiagnostics();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void beginLocalRecordingEx([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName, [In] double dSeconds, [In, MarshalAs(UnmanagedType.BStr)] string bstrExtensionTag);

@@ -163,12 +163,12 @@ namespace PRXHALib
 		public virtual extern void connectToSelfInstance([In, MarshalAs(UnmanagedType.BStr)] string bstrCredentials);
 
 		/// <summary>
-		/// The return type is used under the name ProxyPalimpsest7 and marshalled as an interface
-		/// pointer, so the caller receives a runtime callable wrapper.
+		/// The diagnostics object is marshalled as an interface pointer, so the caller receives a
+		/// runtime callable wrapper.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(137)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern ProxyPalimpsest7 getHostDiagnostics();
+		public virtual extern IProxyDiagnostics getHostDiagnostics();
 
 		/// <summary>
 		/// The signature matches beginLocalRecording with one extra BSTR, bstrExtensionTag. It has
@@ -970,7 +970,7 @@ namespace PRXHALib
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		extern ProxyPalimpsest7 IProxyHA8.getHostDiagnostics();
+		extern IProxyDiagnostics IProxyHA8.getHostDiagnostics();
 
 		#endregion
 
@@ -1095,7 +1095,7 @@ namespace PRXHALib
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		extern ProxyPalimpsest7 IProxyHA9.getHostDiagnostics();
+		extern IProxyDiagnostics IProxyHA9.getHostDiagnostics();
 
 		/// <summary>
 		/// From here on, the members are the IProxyHA9 additions.

@@ -32,5 +32,5 @@ namespace PRXHALib
 	public interface IProxyActiveHostConnections { }
 
 	/// <summary>The host's diagnostics, from getHostDiagnostics.</summary>
-	public interface ProxyPalimpsest7 { }
+	public interface IProxyDiagnostics { }
 }
