@@ -28,7 +28,7 @@ namespace ProxyUILib
     [ComImport, Guid("D1290BA3-156A-11D4-8356-00105A6BC646"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ProxyQueryEvents
     {
-        void onPollProgress(int a, [MarshalAs(UnmanagedType.BStr)] string b, int c, ref int d);
+        void onPollProgress(int lQueryID, [MarshalAs(UnmanagedType.BStr)] string bstrAddress, int lNumStations, ref int pbCancel);
     }
 
     /// <summary>

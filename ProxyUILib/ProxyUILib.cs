@@ -34,12 +34,12 @@ namespace ProxyUILib
 
 		/// <summary>
 		/// Called by COM when the source raises poll progress. With no handler attached the call
-		/// returns without touching d, so the caller keeps whatever value it passed in.
+		/// returns without touching pbCancel, so the caller keeps whatever value it passed in.
 		/// </summary>
-		public void onPollProgress(int a, string b, int c,ref int d)
+		public void onPollProgress(int lQueryID, string bstrAddress, int lNumStations,ref int pbCancel)
 		{
 			if (m_onPollProgressDelegate != null)
-				this.m_onPollProgressDelegate(a, b, c,out d);
+				this.m_onPollProgressDelegate(lQueryID, bstrAddress, lNumStations,out pbCancel);
 
 		}
 

@@ -15,10 +15,8 @@ namespace ProxyUILib
 
         private void Init()
         {
-            IConnectionPoint ppCP;
-            Guid gUID = new Guid("D1290BA3-156A-11d4-8356-00105A6BC646");
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            Guid iid = new Guid("D1290BA3-156A-11d4-8356-00105A6BC646");
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -35,11 +33,9 @@ namespace ProxyUILib
                         this.Init();
                     }
                     _ProxyQueryEvents_SinkHelper helper = new _ProxyQueryEvents_SinkHelper();
-                    int pdwCookie = 0;
                     // Each listener gets its own sink and cookie. The cookie is kept because
                     // Unadvise needs it.
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_onPollProgressDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }

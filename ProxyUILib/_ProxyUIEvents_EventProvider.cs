@@ -18,10 +18,8 @@ namespace ProxyUILib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ppCP;
-            Guid gUID = new Guid("D1290BA2-156A-11d4-8356-00105A6BC646");
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            Guid iid = new Guid("D1290BA2-156A-11d4-8356-00105A6BC646");
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
