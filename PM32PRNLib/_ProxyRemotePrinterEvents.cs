@@ -11,13 +11,13 @@ namespace PM32PRNLib
     public interface _ProxyRemotePrinterEvents
     {
         void onConnectSucceeded();
-        void onConnectFailed(Int32 a);
+        void onConnectFailed(Int32 hr);
         void onDisconnect();
         void onStartDoc();
         void onEndDoc();
         void onCancel();
-        void onTransportError(Int32 a, [MarshalAs(UnmanagedType.BStr)] String b);
-        void onConnectProgress(Int32 a);
+        void onTransportError(Int32 nID, [MarshalAs(UnmanagedType.BStr)] String strMessage);
+        void onConnectProgress(Int32 nProgress);
     }
 
     /// <summary>
@@ -46,11 +46,11 @@ namespace PM32PRNLib
     }
 
     public delegate void _ProxyRemotePrinterEvents_onConnectSucceededEventHandler();
-    public delegate void _ProxyRemotePrinterEvents_onConnectFailedEventHandler(Int32 a);
+    public delegate void _ProxyRemotePrinterEvents_onConnectFailedEventHandler(Int32 hr);
     public delegate void _ProxyRemotePrinterEvents_onDisconnectEventHandler();
     public delegate void _ProxyRemotePrinterEvents_onStartDocEventHandler();
     public delegate void _ProxyRemotePrinterEvents_onEndDocEventHandler();
     public delegate void _ProxyRemotePrinterEvents_onCancelEventHandler();
-    public delegate void _ProxyRemotePrinterEvents_onTransportErrorEventHandler(Int32 a, String b);
-    public delegate void _ProxyRemotePrinterEvents_onConnectProgressEventHandler(Int32 a);
+    public delegate void _ProxyRemotePrinterEvents_onTransportErrorEventHandler(Int32 nID, String strMessage);
+    public delegate void _ProxyRemotePrinterEvents_onConnectProgressEventHandler(Int32 nProgress);
 }

@@ -32,13 +32,11 @@ namespace PM32PRNLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
             Guid guid;
             // The interface ID of _ProxyRemotePrinterEvents. FindConnectionPoint fails if the
             // container does not expose this interface.
             guid = new System.Guid(new byte[] { 156, 11, 41, 209, 106, 21, 212, 17, 131, 86, 0, 16, 90, 107, 198, 70 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -55,13 +53,10 @@ namespace PM32PRNLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _ProxyRemotePrinterEvents_SinkHelper sinkHelper = new _ProxyRemotePrinterEvents_SinkHelper();
-                Int32 cookie = 0;
                 // If Advise throws, the helper is never added to the list, so nothing needs
-                // undoing here.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                // The cookie must be stored before the helper is listed, because remove uses it to
-                // Unadvise.
-                sinkHelper.m_dwCookie = cookie;
+                // undoing here. The cookie is stored before the helper is listed, because remove
+                // uses it to Unadvise.
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_onConnectSucceededDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -121,9 +116,7 @@ namespace PM32PRNLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _ProxyRemotePrinterEvents_SinkHelper sinkHelper = new _ProxyRemotePrinterEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_onConnectFailedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -175,9 +168,7 @@ namespace PM32PRNLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _ProxyRemotePrinterEvents_SinkHelper sinkHelper = new _ProxyRemotePrinterEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_onDisconnectDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -228,9 +219,7 @@ namespace PM32PRNLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _ProxyRemotePrinterEvents_SinkHelper sinkHelper = new _ProxyRemotePrinterEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_onStartDocDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -281,9 +270,7 @@ namespace PM32PRNLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _ProxyRemotePrinterEvents_SinkHelper sinkHelper = new _ProxyRemotePrinterEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_onEndDocDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -334,9 +321,7 @@ namespace PM32PRNLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _ProxyRemotePrinterEvents_SinkHelper sinkHelper = new _ProxyRemotePrinterEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_onCancelDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -387,9 +372,7 @@ namespace PM32PRNLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _ProxyRemotePrinterEvents_SinkHelper sinkHelper = new _ProxyRemotePrinterEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_onTransportErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -440,9 +423,7 @@ namespace PM32PRNLib
                 if (m_ConnectionPoint == null)
                     Init();
                 _ProxyRemotePrinterEvents_SinkHelper sinkHelper = new _ProxyRemotePrinterEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_onConnectProgressDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }

@@ -38,10 +38,10 @@ namespace PM32PRNLib
                 m_onConnectSucceededDelegate.Invoke();
         }
         
-        public void onConnectFailed(Int32 a)
+        public void onConnectFailed(Int32 hr)
         {
             if (m_onConnectFailedDelegate != null)
-                m_onConnectFailedDelegate.Invoke(a);
+                m_onConnectFailedDelegate.Invoke(hr);
         }
         
         public void onDisconnect()
@@ -71,16 +71,16 @@ namespace PM32PRNLib
         /// <summary>
         /// The two arguments are passed through unchanged from the COM source.
         /// </summary>
-        public void onTransportError(Int32 a, String b)
+        public void onTransportError(Int32 nID, String strMessage)
         {
             if (m_onTransportErrorDelegate != null)
-                m_onTransportErrorDelegate.Invoke(a, b);
+                m_onTransportErrorDelegate.Invoke(nID, strMessage);
         }
         
-        public void onConnectProgress(Int32 a)
+        public void onConnectProgress(Int32 nProgress)
         {
             if (m_onConnectProgressDelegate != null)
-                m_onConnectProgressDelegate.Invoke(a);
+                m_onConnectProgressDelegate.Invoke(nProgress);
         }
 
         /// <summary>
