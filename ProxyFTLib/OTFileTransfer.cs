@@ -49,9 +49,9 @@ namespace ProxyFTLib {
             }
         }
         
-        public void onConnectFailed(int a) {
+        public void onConnectFailed(int hr) {
             if ((this.m_onConnectFailedDelegate != null)) {
-                this.m_onConnectFailedDelegate(a);
+                this.m_onConnectFailedDelegate(hr);
             }
         }
         
@@ -85,15 +85,15 @@ namespace ProxyFTLib {
             }
         }
         
-        public void onTransportError(int a, string b) {
+        public void onTransportError(int nID, string strMessage) {
             if ((this.m_onTransportErrorDelegate != null)) {
-                this.m_onTransportErrorDelegate(a, b);
+                this.m_onTransportErrorDelegate(nID, strMessage);
             }
         }
         
-        public void onConnectProgress(int a) {
+        public void onConnectProgress(int nProgress) {
             if ((this.m_onConnectProgressDelegate != null)) {
-                this.m_onConnectProgressDelegate(a);
+                this.m_onConnectProgressDelegate(nProgress);
             }
         }
         
@@ -134,7 +134,6 @@ namespace ProxyFTLib {
         /// m_ConnectionPoint null.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             // The event interface IID is written as raw bytes in the order the Guid byte
             // constructor expects. It must match the interface the component exposes as a
             // connection point, or the lookup below fails.
@@ -155,8 +154,7 @@ namespace ProxyFTLib {
                         107,
                         198,
                         70});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempUUID, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tempUUID, out this.m_ConnectionPoint);
             // The list is recreated here because the last removal sets it to null.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -177,16 +175,13 @@ namespace ProxyFTLib {
                     this.Init();
                 }
                 _ProxyFTEvents_SinkHelper eventSinkHelper = new _ProxyFTEvents_SinkHelper();
-                int tempCookie = 0;
                 // Every add opens its own connection with its own sink, even for a handler that is
                 // already subscribed. The component therefore calls every connected sink for every
                 // event. The returned cookie identifies this one connection and is the only way to
-                // end it later.
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                // The cookie is kept on the sink so remove can Unadvise exactly this connection.
-                // If Advise throws, the finally still releases the lock and the sink is never
-                // added to the list.
-                eventSinkHelper.m_dwCookie = tempCookie;
+                // end it later. It is kept on the sink so remove can Unadvise exactly this
+                // connection. If Advise throws, the finally still releases the lock and the sink is
+                // never added to the list.
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_onConnectSucceededDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -249,9 +244,7 @@ namespace ProxyFTLib {
                     this.Init();
                 }
                 _ProxyFTEvents_SinkHelper eventSinkHelper = new _ProxyFTEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_onConnectFailedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -293,9 +286,7 @@ namespace ProxyFTLib {
                     this.Init();
                 }
                 _ProxyFTEvents_SinkHelper eventSinkHelper = new _ProxyFTEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_onDisconnectDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -337,9 +328,7 @@ namespace ProxyFTLib {
                     this.Init();
                 }
                 _ProxyFTEvents_SinkHelper eventSinkHelper = new _ProxyFTEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_onUpdateUIDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -381,9 +370,7 @@ namespace ProxyFTLib {
                     this.Init();
                 }
                 _ProxyFTEvents_SinkHelper eventSinkHelper = new _ProxyFTEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_onCompleteDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -425,9 +412,7 @@ namespace ProxyFTLib {
                     this.Init();
                 }
                 _ProxyFTEvents_SinkHelper eventSinkHelper = new _ProxyFTEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_onCancelDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -469,9 +454,7 @@ namespace ProxyFTLib {
                     this.Init();
                 }
                 _ProxyFTEvents_SinkHelper eventSinkHelper = new _ProxyFTEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_onJobErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -513,9 +496,7 @@ namespace ProxyFTLib {
                     this.Init();
                 }
                 _ProxyFTEvents_SinkHelper eventSinkHelper = new _ProxyFTEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_onTransportErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -557,9 +538,7 @@ namespace ProxyFTLib {
                     this.Init();
                 }
                 _ProxyFTEvents_SinkHelper eventSinkHelper = new _ProxyFTEvents_SinkHelper();
-                int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out tempCookie);
-                eventSinkHelper.m_dwCookie = tempCookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_onConnectProgressDelegate = handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }

@@ -13,7 +13,7 @@ namespace ProxyFTLib {
         
         void onConnectSucceeded();
         
-        void onConnectFailed(int a);
+        void onConnectFailed(int hr);
         
         void onDisconnect();
         
@@ -25,9 +25,9 @@ namespace ProxyFTLib {
         
         void onJobError([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string b, int c);
         
-        void onTransportError(int a, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string b);
+        void onTransportError(int nID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strMessage);
         
-        void onConnectProgress(int a);
+        void onConnectProgress(int nProgress);
     }
     
     /// <summary>
@@ -75,7 +75,7 @@ namespace ProxyFTLib {
     
     public delegate void _ProxyFTEvents_onConnectSucceededEventHandler();
     
-    public delegate void _ProxyFTEvents_onConnectFailedEventHandler(int a);
+    public delegate void _ProxyFTEvents_onConnectFailedEventHandler(int hr);
     
     public delegate void _ProxyFTEvents_onDisconnectEventHandler();
     
@@ -87,9 +87,9 @@ namespace ProxyFTLib {
     
     public delegate void _ProxyFTEvents_onJobErrorEventHandler(string a, string b, int c);
     
-    public delegate void _ProxyFTEvents_onTransportErrorEventHandler(int a, string b);
+    public delegate void _ProxyFTEvents_onTransportErrorEventHandler(int nID, string strMessage);
     
-    public delegate void _ProxyFTEvents_onConnectProgressEventHandler(int a);
+    public delegate void _ProxyFTEvents_onConnectProgressEventHandler(int nProgress);
     
     internal sealed partial class _ProxyFTEvents_EventProvider {
         
